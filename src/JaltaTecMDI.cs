@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Management;
-using POS;
 namespace JaltaTec
 {
     public partial class JaltaTecMDI : Form

@@ -575,4 +575,18 @@ namespace JaltaTec
 
 
     }
+
+    static class Program
+    {
+        /// <summary>
+        /// Starts at the sign-in screen, which opens the rest of the program.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Login());
+        }
+    }
 }

@@ -456,7 +456,7 @@ namespace JaltaTec
             TotalGRNGroupBox.Text = "Total";
             ListTotalSalesPurchasemetroGrid.AllowUserToResizeRows = false;
             ListTotalSalesPurchasemetroGrid.BackgroundColor = Color.FromArgb(255, 255, 255);
-            ListTotalSalesPurchasemetroGrid.BorderStyle = BorderStyle.None;
+            ListTotalSalesPurchasemetroGrid.BorderStyle = System.Windows.Forms.BorderStyle.None;
             ListTotalSalesPurchasemetroGrid.CellBorderStyle = DataGridViewCellBorderStyle.None;
             ListTotalSalesPurchasemetroGrid.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.None;
             dataGridViewCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
@@ -518,7 +518,7 @@ namespace JaltaTec
             label1.Text = "Product";
             ListProductDetailsMetroGrid.AllowUserToResizeRows = false;
             ListProductDetailsMetroGrid.BackgroundColor = Color.FromArgb(255, 255, 255);
-            ListProductDetailsMetroGrid.BorderStyle = BorderStyle.None;
+            ListProductDetailsMetroGrid.BorderStyle = System.Windows.Forms.BorderStyle.None;
             ListProductDetailsMetroGrid.CellBorderStyle = DataGridViewCellBorderStyle.None;
             ListProductDetailsMetroGrid.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.None;
             dataGridViewCellStyle4.Alignment = DataGridViewContentAlignment.MiddleLeft;
@@ -566,7 +566,7 @@ namespace JaltaTec
             CloseMetroButton.Click += new EventHandler(CloseMetroButton_Click);
             ListReceiptsMetroGrid.AllowUserToResizeRows = false;
             ListReceiptsMetroGrid.BackgroundColor = Color.FromArgb(255, 255, 255);
-            ListReceiptsMetroGrid.BorderStyle = BorderStyle.None;
+            ListReceiptsMetroGrid.BorderStyle = System.Windows.Forms.BorderStyle.None;
             ListReceiptsMetroGrid.CellBorderStyle = DataGridViewCellBorderStyle.None;
             ListReceiptsMetroGrid.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.None;
             dataGridViewCellStyle7.Alignment = DataGridViewContentAlignment.MiddleLeft;
@@ -607,7 +607,7 @@ namespace JaltaTec
             ListReceiptsMetroGrid.TabStop = false;
             ListSalesMetroGrid.AllowUserToResizeRows = false;
             ListSalesMetroGrid.BackgroundColor = Color.FromArgb(255, 255, 255);
-            ListSalesMetroGrid.BorderStyle = BorderStyle.None;
+            ListSalesMetroGrid.BorderStyle = System.Windows.Forms.BorderStyle.None;
             ListSalesMetroGrid.CellBorderStyle = DataGridViewCellBorderStyle.None;
             ListSalesMetroGrid.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.None;
             dataGridViewCellStyle10.Alignment = DataGridViewContentAlignment.MiddleLeft;
@@ -649,7 +649,7 @@ namespace JaltaTec
             ListmetroGrid.AllowUserToDeleteRows = false;
             ListmetroGrid.AllowUserToResizeRows = false;
             ListmetroGrid.BackgroundColor = Color.FromArgb(255, 255, 255);
-            ListmetroGrid.BorderStyle = BorderStyle.None;
+            ListmetroGrid.BorderStyle = System.Windows.Forms.BorderStyle.None;
             ListmetroGrid.CellBorderStyle = DataGridViewCellBorderStyle.None;
             ListmetroGrid.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.None;
             dataGridViewCellStyle13.Alignment = DataGridViewContentAlignment.MiddleLeft;
@@ -745,7 +745,7 @@ namespace JaltaTec
             groupBox3.Text = "Total";
             ListTotalMetroGrid.AllowUserToResizeRows = false;
             ListTotalMetroGrid.BackgroundColor = Color.FromArgb(255, 255, 255);
-            ListTotalMetroGrid.BorderStyle = BorderStyle.None;
+            ListTotalMetroGrid.BorderStyle = System.Windows.Forms.BorderStyle.None;
             ListTotalMetroGrid.CellBorderStyle = DataGridViewCellBorderStyle.None;
             ListTotalMetroGrid.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.None;
             dataGridViewCellStyle16.Alignment = DataGridViewContentAlignment.MiddleLeft;
@@ -788,7 +788,7 @@ namespace JaltaTec
             ListResultMetroGrid.AllowUserToDeleteRows = false;
             ListResultMetroGrid.AllowUserToResizeRows = false;
             ListResultMetroGrid.BackgroundColor = Color.FromArgb(255, 255, 255);
-            ListResultMetroGrid.BorderStyle = BorderStyle.None;
+            ListResultMetroGrid.BorderStyle = System.Windows.Forms.BorderStyle.None;
             ListResultMetroGrid.CellBorderStyle = DataGridViewCellBorderStyle.None;
             ListResultMetroGrid.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
             dataGridViewCellStyle19.Alignment = DataGridViewContentAlignment.MiddleLeft;

@@ -1,0 +1,8 @@
+#!/bin/bash
+# Builds JaltaTec and runs its tests under Mono, with a virtual display.
+set -e
+cd "$(dirname "$0")/.."
+bash scripts/setup.sh
+export MONO_IOMAP=all
+if [ -f scripts/db-up.sh ]; then bash scripts/db-up.sh; fi
+xvfb-run -a dotnet test tests/JaltaTec.Tests/JaltaTec.Tests.csproj --logger "console;verbosity=normal"

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+
+namespace JaltaTec
+{
+    public class Brand
+    {
+        public Brand()
+        {
+            this.Products = new HashSet<Product>();
+        }
+
+        public long BrandId { get; set; }
+        public string Name { get; set; }
+
+        public virtual ICollection<Product> Products { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using MetroFramework.Forms;
+
+namespace JaltaTec
+{
+    public partial class CustomerForm : MetroForm
+    {
+        public CustomerForm()
+        {
+        }
+    }
+}

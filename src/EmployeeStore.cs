@@ -1,0 +1,14 @@
+namespace JaltaTec
+{
+    public class EmployeeStore
+    {
+        public int EmployeeStoreId { get; set; }
+        public long EmployeeId { get; set; }
+        public long StoreId { get; set; }
+        public int StatusId { get; set; }
+
+        public virtual Employee Employee { get; set; }
+        public virtual Status Status { get; set; }
+        public virtual Store Store { get; set; }
+    }
+}
