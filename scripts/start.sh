@@ -4,7 +4,8 @@ set -e
 cd "$(dirname "$0")/.."
 bash scripts/setup.sh
 dotnet build src/JaltaTec.csproj -v q -nologo
-if [ -f scripts/db-up.sh ]; then bash scripts/db-up.sh; fi
+bash scripts/db-up.sh
+bash scripts/licence-up.sh
 export MONO_IOMAP=all
 if [ -n "$DISPLAY" ]; then
   exec mono src/bin/Debug/JaltaTec.exe

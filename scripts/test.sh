@@ -4,5 +4,6 @@ set -e
 cd "$(dirname "$0")/.."
 bash scripts/setup.sh
 export MONO_IOMAP=all
-if [ -f scripts/db-up.sh ]; then bash scripts/db-up.sh; fi
+bash scripts/db-up.sh
+bash scripts/licence-up.sh
 xvfb-run -a dotnet test tests/JaltaTec.Tests/JaltaTec.Tests.csproj --logger "console;verbosity=normal"

@@ -439,11 +439,13 @@ namespace JaltaTec
 
         /// <summary>
         /// This is the main window, so closing it exits the application and closes every open child
-        /// screen with it.
+        /// screen with it. Application.Exit closes this form again; that second closing must not call it
+        /// once more (Mono does not guard against it and recurses until the process crashes).
         /// </summary>
         private void JaltaTecMDI_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         /// <summary>

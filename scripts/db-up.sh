@@ -1,0 +1,65 @@
+#!/usr/bin/env bash
+# Starts the database JaltaTec talks to: MariaDB (sql_mode=MSSQL, data under .data/), loads src/Database/*.sql into the
+# database `dbo`, and starts the SQL Server stand-in (stubs/SqlServer) on 127.0.0.1:1433 in front of it.
+# Safe to run again: a running MariaDB is reused, the schema is loaded afresh and the stand-in is restarted.
+# scripts/db-down.sh stops both.
+set -euo pipefail
+
+REPO="$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)"
+DATA="$REPO/.data"
+DBDIR="$DATA/mariadb"
+SOCK="$DATA/mariadb.sock"
+PORT=3307
+export PATH="$PATH:/usr/sbin:/sbin"
+
+if ! command -v mariadbd >/dev/null; then
+    export DEBIAN_FRONTEND=noninteractive
+    apt-get update -q
+    apt-get install -y -q mariadb-server </dev/null
+fi
+
+mkdir -p "$DATA"
+sql() { mariadb --no-defaults --socket="$SOCK" -uroot "$@"; }
+running() { [ -f "$1" ] && kill -0 "$(cat "$1")" 2>/dev/null; }
+port_open() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
+
+# MariaDB
+if ! running "$DATA/mariadb.pid"; then
+    if [ ! -d "$DBDIR/mysql" ]; then
+        mariadb-install-db --no-defaults --user=root --datadir="$DBDIR" --auth-root-authentication-method=normal \
+            --skip-test-db --lower-case-table-names=1 --character-set-server=utf8mb4 \
+            --collation-server=utf8mb4_general_ci >"$DATA/mariadb-install.log" 2>&1
+    fi
+    setsid mariadbd --no-defaults --user=root --datadir="$DBDIR" --socket="$SOCK" --port=$PORT \
+        --bind-address=127.0.0.1 --pid-file="$DATA/mariadb.pid" --log-error="$DATA/mariadb.log" \
+        --sql-mode=MSSQL --lower-case-table-names=1 --character-set-server=utf8mb4 \
+        --collation-server=utf8mb4_general_ci </dev/null >/dev/null 2>&1 &
+    for _ in $(seq 60); do
+        sql -e "select 1" >/dev/null 2>&1 && break
+        sleep 1
+    done
+fi
+sql -e "select 1" >/dev/null || { echo "MariaDB did not start, see $DATA/mariadb.log" >&2; exit 1; }
+
+# Schema and rows, fresh each time
+sql -e "DROP DATABASE IF EXISTS dbo; CREATE DATABASE dbo"
+for f in $(LC_ALL=C ls "$REPO"/src/Database/*.sql 2>/dev/null); do
+    sql dbo <"$f" || { echo "loading $f failed" >&2; exit 1; }
+done
+
+# The SQL Server stand-in
+if running "$DATA/sqlserver.pid"; then
+    kill "$(cat "$DATA/sqlserver.pid")"
+    while running "$DATA/sqlserver.pid"; do sleep 0.2; done
+fi
+dotnet build "$REPO/stubs/SqlServer/SqlServer.csproj" -c Release -o "$DATA/sqlserver" -v q -nologo >"$DATA/sqlserver-build.log" 2>&1 \
+    || { cat "$DATA/sqlserver-build.log" >&2; exit 1; }
+setsid dotnet "$DATA/sqlserver/SqlServer.dll" 127.0.0.1:1433 \
+    "Server=127.0.0.1;Port=$PORT;User ID=root;Database=dbo" </dev/null >"$DATA/sqlserver.log" 2>&1 &
+echo $! >"$DATA/sqlserver.pid"
+for _ in $(seq 60); do
+    port_open 1433 && break
+    sleep 0.5
+done
+port_open 1433 || { echo "the SQL Server stand-in did not start, see $DATA/sqlserver.log" >&2; exit 1; }
+echo "MariaDB on $SOCK and 127.0.0.1:$PORT, SQL Server stand-in on 127.0.0.1:1433"
