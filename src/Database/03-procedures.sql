@@ -9,3 +9,22 @@ FROM Menu m
 INNER JOIN EmployeeRole er ON er.RoleId = m.RoleId
 INNER JOIN Status s ON s.StatusId = m.StatusId
 WHERE er.EmployeeId = pEmployeeId AND s.Name = 'Active';
+
+-- Moves the stock of a document's products: each module adds its own branch.
+DELIMITER //
+CREATE PROCEDURE UpdateStock(IN pModuleName VARCHAR(100), IN pDocId BIGINT)
+BEGIN
+    IF pModuleName = 'GOODS RECEIPT' THEN
+        UPDATE Product p
+        INNER JOIN (SELECT ProductId, SUM(IFNULL(Quantity, 0)) AS Quantity FROM GoodsReceiptTransaction
+                    WHERE GoodsReceiptMainId = pDocId GROUP BY ProductId) t ON t.ProductId = p.ProductId
+        SET p.CurrentStock = IFNULL(p.CurrentStock, 0) + t.Quantity;
+    ELSEIF pModuleName = 'GOODS RETURN' THEN
+        UPDATE Product p
+        INNER JOIN (SELECT ProductId, SUM(IFNULL(Quantity, 0)) AS Quantity FROM GoodsReturnTransaction
+                    WHERE GoodsReturnMainId = pDocId GROUP BY ProductId) t ON t.ProductId = p.ProductId
+        SET p.CurrentStock = IFNULL(p.CurrentStock, 0) - t.Quantity;
+    -- (further modules: one ELSEIF branch each, above this line)
+    END IF;
+END //
+DELIMITER ;
