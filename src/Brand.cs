@@ -11,7 +11,9 @@ namespace JaltaTec
 
         public long BrandId { get; set; }
         public string Name { get; set; }
+        public int StatusId { get; set; }
 
+        public virtual Status Status { get; set; }
         public virtual ICollection<Product> Products { get; set; }
     }
 }

@@ -1039,6 +1039,7 @@ namespace JaltaTec
             this.AllowRepackMetroCheckBox = new MetroFramework.Controls.MetroCheckBox();
             this.btnCancel = new MetroFramework.Controls.MetroButton();
             this.btnEdit = new MetroFramework.Controls.MetroButton();
+            this.ReceiptsMetroButton = new MetroFramework.Controls.MetroButton();
             this.metroLabel22 = new MetroFramework.Controls.MetroLabel();
             this.metroLabel25 = new MetroFramework.Controls.MetroLabel();
             this.comUnit = new MetroFramework.Controls.MetroComboBox();
@@ -1911,6 +1912,17 @@ namespace JaltaTec
             this.btnEdit.UseSelectable = true;
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             // 
+            // ReceiptsMetroButton
+            // 
+            this.ReceiptsMetroButton.FontSize = MetroFramework.MetroButtonSize.Tall;
+            this.ReceiptsMetroButton.Location = new System.Drawing.Point(785, 17);
+            this.ReceiptsMetroButton.Name = "ReceiptsMetroButton";
+            this.ReceiptsMetroButton.Size = new System.Drawing.Size(95, 40);
+            this.ReceiptsMetroButton.TabIndex = 25;
+            this.ReceiptsMetroButton.Text = "&Receipts";
+            this.ReceiptsMetroButton.UseSelectable = true;
+            this.ReceiptsMetroButton.Click += new System.EventHandler(this.ReceiptsMetroButton_Click);
+            // 
             // metroLabel22
             // 
             this.metroLabel22.AutoSize = true;
@@ -2580,6 +2592,7 @@ namespace JaltaTec
             this.Controls.Add(this.metroLabel22);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnEdit);
+            this.Controls.Add(this.ReceiptsMetroButton);
             this.Controls.Add(this.metroLabel8);
             this.Controls.Add(this.PropertesGroupBox);
             this.Controls.Add(this.metroTextBox12);
@@ -2673,6 +2686,7 @@ namespace JaltaTec
         private MetroFramework.Controls.MetroCheckBox AllowRepackMetroCheckBox;
         private MetroFramework.Controls.MetroButton btnCancel;
         private MetroFramework.Controls.MetroButton btnEdit;
+        private MetroFramework.Controls.MetroButton ReceiptsMetroButton;
 
         private MetroFramework.Controls.MetroLabel metroLabel22;
         private MetroFramework.Controls.MetroTextBox MRPmetroTextBox;

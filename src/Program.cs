@@ -435,7 +435,7 @@ namespace JaltaTec
             {
                 using (DataBaseEntities dbcontext = new DataBaseEntities())
                 {
-                    goodsreturnmain = dbcontext.GoodsReturnMains.Where(t => t.GoodsReturnMainId == GoodsReturnMainId).FirstOrDefault();
+                    goodsreturnmain = dbcontext.GoodsReturnMains.Include("ListItem").Include("City").Where(t => t.GoodsReturnMainId == GoodsReturnMainId).FirstOrDefault();
                 }
             }
 

@@ -13,6 +13,7 @@ namespace JaltaTec
         public long SalesMainId { get; set; }
         public Nullable<int> CounterId { get; set; }
         public Nullable<int> PaymentModeId { get; set; }
+        public Nullable<long> CustomerId { get; set; }
         public long StoreId { get; set; }
         public int StatusId { get; set; }
         public string CreatedBy { get; set; }

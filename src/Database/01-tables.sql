@@ -30,6 +30,7 @@ CREATE TABLE BillPrint (
 CREATE TABLE Brand (
     BrandId BIGINT NOT NULL AUTO_INCREMENT,
     Name VARCHAR(255) NULL,
+    StatusId INT NOT NULL DEFAULT 1,
     PRIMARY KEY (BrandId)
 );
 
@@ -494,6 +495,7 @@ CREATE TABLE SalesMain (
     SalesMainId BIGINT NOT NULL AUTO_INCREMENT,
     CounterId INT NULL,
     PaymentModeId INT NULL,
+    CustomerId BIGINT NULL,
     StoreId BIGINT NOT NULL,
     StatusId INT NOT NULL,
     CreatedBy VARCHAR(255) NULL,

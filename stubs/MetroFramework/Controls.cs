@@ -1,5 +1,10 @@
 // Stand-in for MetroFramework's controls: each derives from the matching WinForms control and adds the Metro
 // properties the code sets. They only change looks in the real library, so here they are just stored.
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace MetroFramework.Controls
@@ -23,14 +28,189 @@ namespace MetroFramework.Controls
     public class MetroComboBox : ComboBox
     {
         public bool UseSelectable { get; set; }
+
+        // As .NET's ComboBox: an item that is not in the list leaves the selection as it is (Mono's selects the first
+        // item), so a record's SelectedItem binding to an object of its own does not undo its SelectedValue binding.
+        public new object SelectedItem
+        {
+            get { return base.SelectedItem; }
+            set
+            {
+                if (value == null)
+                {
+                    SelectedIndex = -1;
+                    return;
+                }
+                int index = Items.IndexOf(value);
+                if (index != -1)
+                    SelectedIndex = index;
+            }
+        }
+
+        // With a DataSource, Mono's ComboBox set to -1 (also by a SelectedValue that is not in the list) goes to its
+        // first item; .NET's shows no choice. A second -1 gives no choice here too.
+        public override int SelectedIndex
+        {
+            get { return base.SelectedIndex; }
+            set
+            {
+                base.SelectedIndex = value;
+                if (value == -1 && base.SelectedIndex != -1)
+                    base.SelectedIndex = -1;
+            }
+        }
     }
 
     public class MetroDateTime : DateTimePicker
     {
+        // A record's empty date (null through a Value binding) leaves the picker as it is: .NET's binding swallows
+        // the picker's out-of-range error, Mono's throws it.
+        public new DateTime Value
+        {
+            get { return base.Value; }
+            set
+            {
+                if (value >= MinDate && value <= MaxDate)
+                    base.Value = value;
+            }
+        }
+
+        // As .NET's DateTimePicker: a new Value raises TextChanged too (Mono's raises only ValueChanged), so a Text
+        // binding takes the picked date.
+        protected override void OnValueChanged(EventArgs eventargs)
+        {
+            base.OnValueChanged(eventargs);
+            OnTextChanged(eventargs);
+        }
     }
 
     public class MetroGrid : DataGridView
     {
+        // Where Mono's DataGridView differs from .NET's in what the screens use, the grid behaves as .NET's: a
+        // bound text cell shows and takes its own property (by name) and converts a string it is given to that
+        // property's type, and removing or clearing the rows of a bound grid removes the items from its list.
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            var column = e.Column as DataGridViewTextBoxColumn;
+            if (column != null && column.CellTemplate != null && column.CellTemplate.GetType() == typeof(DataGridViewTextBoxCell))
+                column.CellTemplate = new MetroGridTextBoxCell();
+            base.OnColumnAdded(e);
+        }
+
+        protected override DataGridViewRowCollection CreateRowsInstance()
+        {
+            return new MetroGridRowCollection(this);
+        }
+
+        internal IList BoundList()
+        {
+            if (DataSource == null || BindingContext == null)
+                return null;
+            var list = ((CurrencyManager)BindingContext[DataSource, DataMember]).List as IBindingList;
+            return list != null && list.AllowRemove ? list : null;
+        }
+
+        private class MetroGridRowCollection : DataGridViewRowCollection
+        {
+            private readonly MetroGrid grid;
+
+            public MetroGridRowCollection(MetroGrid grid) : base(grid)
+            {
+                this.grid = grid;
+            }
+
+            // (the grid itself clears its rows this way when its list changes: those calls stay as they are)
+            public override void Clear()
+            {
+                IList list = FromWinForms(new StackFrame(1)) ? null : grid.BoundList();
+                if (list != null)
+                {
+                    // (Mono's grid fails leaving a current cell whose row went with the list)
+                    grid.CurrentCell = null;
+                    list.Clear();
+                }
+                else
+                    base.Clear();
+            }
+
+            public override void RemoveAt(int index)
+            {
+                IList list = FromWinForms(new StackFrame(1)) ? null : grid.BoundList();
+                if (list != null && index < list.Count)
+                {
+                    if (grid.CurrentCell != null && grid.CurrentCell.RowIndex >= index)
+                        grid.CurrentCell = null;
+                    list.RemoveAt(index);
+                }
+                else
+                    base.RemoveAt(index);
+            }
+
+            private static bool FromWinForms(StackFrame caller)
+            {
+                MethodBase method = caller.GetMethod();
+                return method != null && method.DeclaringType != null && method.DeclaringType.Assembly == typeof(DataGridView).Assembly;
+            }
+        }
+
+        // Mono's bound cell finds its property by its position among the list's item properties but reads it
+        // from the item's own, so the items of a derived type (EF's proxies) show and take the wrong property.
+        // This cell reads and writes its column's property by name, as .NET's does, and converts what it is given.
+        private class MetroGridTextBoxCell : DataGridViewTextBoxCell
+        {
+            private PropertyDescriptor BoundProperty(int rowIndex, out object item)
+            {
+                item = null;
+                if (DataGridView == null || DataGridView.DataSource == null || rowIndex < 0 || rowIndex >= DataGridView.Rows.Count
+                    || OwningColumn == null || string.IsNullOrEmpty(OwningColumn.DataPropertyName))
+                    return null;
+                item = DataGridView.Rows[rowIndex].DataBoundItem;
+                return item == null ? null : TypeDescriptor.GetProperties(item).Find(OwningColumn.DataPropertyName, true);
+            }
+
+            public override Type ValueType
+            {
+                get
+                {
+                    if (DataGridView != null && DataGridView.DataSource != null && OwningColumn != null && !string.IsNullOrEmpty(OwningColumn.DataPropertyName))
+                    {
+                        PropertyDescriptor property = ((CurrencyManager)DataGridView.BindingContext[DataGridView.DataSource, DataGridView.DataMember])
+                            .GetItemProperties().Find(OwningColumn.DataPropertyName, true);
+                        if (property != null)
+                            return property.PropertyType;
+                    }
+                    return base.ValueType;
+                }
+                set { base.ValueType = value; }
+            }
+
+            protected override object GetValue(int rowIndex)
+            {
+                object item;
+                PropertyDescriptor property = BoundProperty(rowIndex, out item);
+                return property != null ? property.GetValue(item) : base.GetValue(rowIndex);
+            }
+
+            protected override bool SetValue(int rowIndex, object value)
+            {
+                object item;
+                PropertyDescriptor property = BoundProperty(rowIndex, out item);
+                if (property == null)
+                    return base.SetValue(rowIndex, value);
+                if (value != null && !property.PropertyType.IsInstanceOfType(value))
+                {
+                    TypeConverter converter = TypeDescriptor.GetConverter(property.PropertyType);
+                    if (converter.CanConvertFrom(value.GetType()))
+                        value = converter.ConvertFrom(value);
+                    else
+                        value = Convert.ChangeType(value, Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType);
+                }
+                property.SetValue(item, value);
+                DataGridView.InvalidateCell(ColumnIndex, rowIndex);
+                ((MetroGrid)DataGridView).OnCellValueChanged(new DataGridViewCellEventArgs(ColumnIndex, rowIndex));
+                return true;
+            }
+        }
     }
 
     public class MetroLabel : Label

@@ -1,4 +1,7 @@
 // Stand-in for MetroFramework's MetroForm: a plain Form with the Metro properties the code sets.
+using System;
+using System.ComponentModel;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace MetroFramework.Forms
@@ -20,5 +23,58 @@ namespace MetroFramework.Forms
         public MetroFormShadowType ShadowType { get; set; }
 
         public MetroColorStyle Style { get; set; }
+
+        // Three things that Mono's BindingSource does unlike .NET's, and the screens rely on .NET's way: AddNew makes
+        // the added item the current one (a New button adds a record that the bound controls then fill), a new list
+        // (DataSource set to one record) keeps the position inside it (Mono keeps the old position and fails), and
+        // ResetCurrentItem shows the current item's values again in the bound controls. So each BindingSource of the
+        // screen is given these, before the screen's Load runs.
+        protected override void OnLoad(EventArgs e)
+        {
+            foreach (FieldInfo field in GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+            {
+                BindingSource source = typeof(BindingSource).IsAssignableFrom(field.FieldType) ? field.GetValue(this) as BindingSource : null;
+                if (source != null)
+                    BehaveAsDotNet(source);
+            }
+            base.OnLoad(e);
+        }
+
+        private static void BehaveAsDotNet(BindingSource source)
+        {
+            FieldInfo listKey = typeof(BindingSource).GetField("ListChangedEvent", BindingFlags.Static | BindingFlags.NonPublic);
+            FieldInfo position = typeof(CurrencyManager).GetField("listposition", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (listKey != null && position != null)
+            {
+                // ahead of the currency manager's own handler: a reset list starts inside its bounds
+                var events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(source);
+                object key = listKey.GetValue(null);
+                Delegate others = events[key];
+                events.RemoveHandler(key, others);
+                events.AddHandler(key, new ListChangedEventHandler((s, a) =>
+                {
+                    if (a.ListChangedType == ListChangedType.Reset && (int)position.GetValue(source.CurrencyManager) >= source.Count)
+                        position.SetValue(source.CurrencyManager, source.Count - 1);
+                }));
+                events.AddHandler(key, others);
+            }
+
+            bool adding = false;
+            source.AddingNew += (s, a) => adding = true;
+            source.ListChanged += (s, a) =>
+            {
+                if (adding && a.ListChangedType == ListChangedType.ItemAdded)
+                {
+                    adding = false;
+                    source.Position = a.NewIndex;
+                }
+                // a changed current item (ResetCurrentItem) is shown again by the controls bound to it
+                if (a.ListChangedType == ListChangedType.ItemChanged && a.NewIndex == source.Position)
+                {
+                    foreach (Binding binding in source.CurrencyManager.Bindings)
+                        binding.ReadValue();
+                }
+            };
+        }
     }
 }

@@ -24,7 +24,11 @@ static class SqlRewriter
         (new Regex(@"\bscope_identity\s*\(\s*\)", Options), "LAST_INSERT_ID()"),
         (new Regex(@"@@ROWCOUNT\b", Options), "ROW_COUNT()"),
         (new Regex(@"\bGetDate\s*\(\s*\)", Options), "NOW(3)"),
+        // CHARINDEX(needle, haystack): EF's string.Contains of a value it computes (LoadProductList's Text.Trim())
+        (new Regex(@"\bCHARINDEX\s*\(", Options), "LOCATE("),
         (new Regex(@"\bAS\s+Numeric\s*\(", Options), "AS DECIMAL("),
+        // CAST(x AS bigint), as EF compares an int column with a long (CheckSalesCounterName)
+        (new Regex(@"\bAS\s+bigint\s*\)", Options), "AS SIGNED)"),
         // cast(1 as bit): an UNSIGNED of length 1, which Session sends back as BIT
         (new Regex(@"\bCAST\s*\(\s*([01])\s+AS\s+bit\s*\)", Options), "CAST($1 AS UNSIGNED)"),
         // string + next to a string literal (masked as \u0001n\u0001)
