@@ -1,7 +1,5 @@
-using System;
+using System.Collections;
 using System.Linq;
-using System.Windows.Forms;
-using MetroFramework.Forms;
 
 namespace JaltaTec
 {
@@ -9,91 +7,41 @@ namespace JaltaTec
     /// Lists the saved goods receipts (drafts and submitted ones); the chosen one's id is handed back
     /// in GoodsReceiptMainIdSelected (0 when the dialog is closed without a choice).
     /// </summary>
-    public partial class GoodsReceiptSearchForm : MetroForm
+    public partial class GoodsReceiptSearchForm : SearchForm
     {
         public long GoodsReceiptMainIdSelected;
 
         public GoodsReceiptSearchForm()
         {
-            InitializeComponent();
+            Name = "GoodsReceiptSearchForm";
+            Text = "Goods Receipt Search";
+            KeyColumn = "GoodsReceiptMainId";
+            WideColumn = "SuplierName";
         }
 
-        private void GoodsReceiptSearchForm_Load(object sender, EventArgs e)
+        protected override IList FindRows(DataBaseEntities dbEFDataBase, string searchtext)
         {
-            LoadEntityList();
+            return (from a in dbEFDataBase.GoodsReceiptMains
+                    join s in dbEFDataBase.Status on a.StatusId equals s.StatusId
+                    where searchtext == string.Empty || a.SuplierName.Contains(searchtext)
+                        || a.SupplierBillNumber.Contains(searchtext)
+                    orderby a.GoodsReceiptMainId descending
+                    select new
+                    {
+                        a.GoodsReceiptMainId,
+                        a.SuplierName,
+                        a.SupplierBillNumber,
+                        a.SupplierBillDate,
+                        a.Total,
+                        Status = s.Name,
+                        a.CreatedBy,
+                        a.CreatedDate
+                    }).Take(100).ToList();
         }
 
-        private void LoadEntityList()
+        protected override void KeySelected(long id)
         {
-            try
-            {
-                string searchtext = txtSearch.Text.Trim();
-
-                using (DataBaseEntities dbEFDataBase = new DataBaseEntities())
-                {
-                    SearchMetroGrid.DataSource = (from a in dbEFDataBase.GoodsReceiptMains
-                                                  join s in dbEFDataBase.Status on a.StatusId equals s.StatusId
-                                                  where searchtext == string.Empty || a.SuplierName.Contains(searchtext)
-                                                      || a.SupplierBillNumber.Contains(searchtext)
-                                                  orderby a.GoodsReceiptMainId descending
-                                                  select new
-                                                  {
-                                                      a.GoodsReceiptMainId,
-                                                      a.SuplierName,
-                                                      a.SupplierBillNumber,
-                                                      a.SupplierBillDate,
-                                                      a.Total,
-                                                      Status = s.Name,
-                                                      a.CreatedBy,
-                                                      a.CreatedDate
-                                                  }).Take(100).ToList();
-                }
-
-                SearchMetroGrid.Columns["SuplierName"].Width = 250;
-                HelperUIFunctions.SetGridStyle(SearchMetroGrid);
-            }
-            catch (Exception e2)
-            {
-                var methodName = "GoodsReceiptSearchForm LoadEntityList";
-                HelperDBAccess.WriteErrorLog(string.Format("Function : {0} " + "Error : {1} " + "Inner exception : {2} " + "StackTrace : {3} " + "Source : {4}"
-                    , methodName, e2.Message, e2.InnerException, e2.StackTrace, e2.Source));
-            }
-        }
-
-        private void SelectEntity()
-        {
-            if (SearchMetroGrid.CurrentRow == null)
-                return;
-
-            GoodsReceiptMainIdSelected = Convert.ToInt64(SearchMetroGrid.CurrentRow.Cells["GoodsReceiptMainId"].Value);
-            this.Close();
-        }
-
-        private void btnSearch_Click(object sender, EventArgs e)
-        {
-            LoadEntityList();
-        }
-
-        private void txtSearch_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyData == Keys.Return)
-                LoadEntityList();
-        }
-
-        private void btnSelect_Click(object sender, EventArgs e)
-        {
-            SelectEntity();
-        }
-
-        private void SearchMetroGrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            if (e.RowIndex >= 0)
-                SelectEntity();
-        }
-
-        private void SearchMetroGrid_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
-        {
-            HelperUIFunctions.SetRowNumbers(SearchMetroGrid, e);
+            GoodsReceiptMainIdSelected = id;
         }
     }
 }

@@ -37,7 +37,24 @@ namespace MetroFramework.Forms
                 if (source != null)
                     BehaveAsDotNet(source);
             }
+            HandOnTyping(this);
             base.OnLoad(e);
+        }
+
+        // .NET's BindingSource.EndEdit takes what was typed into the bound text boxes into the record, and the screens
+        // read the record right after it; Mono's does not. So what a person types is handed on to the record at once.
+        private static void HandOnTyping(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                foreach (Binding binding in control.DataBindings)
+                {
+                    Binding typed = binding;
+                    if (typed.PropertyName == "Text" && control is TextBoxBase)
+                        control.TextChanged += (s, a) => { if (((Control)s).Focused) typed.WriteValue(); };
+                }
+                HandOnTyping(control);
+            }
         }
 
         private static void BehaveAsDotNet(BindingSource source)

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using MetroFramework.Controls;
@@ -24,16 +23,8 @@ namespace JaltaTec.Tests
 
         static void SignedInAsAdmin()
         {
-            Globals.UserName = "admin";
-            Globals.StoreId = 1;
-            Globals.EmployeeId = 1;
-            Globals.CounterId = 1;
+            Ui.SignedInAsAdmin();
             Globals.FOODANDBEVERAGESCategoryName = "FOOD AND BEVERAGES";
-        }
-
-        static string Unique(string prefix)
-        {
-            return prefix + DateTime.Now.Ticks;
         }
 
         /// <summary>Types into a bound box and leaves it, as a person does: the text reaches the record.</summary>
@@ -49,60 +40,6 @@ namespace JaltaTec.Tests
         {
             Ui.Field<Button>(form, name).PerformClick();
             Application.DoEvents();
-        }
-
-        /// <summary>Runs a step that may ask Yes/No questions or show messages: answers Yes, and gives back the texts.</summary>
-        static List<string> Confirm(Action step)
-        {
-            var seen = new List<string>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    seen.Add(Ui.Field<string>(box, "msgbox_text"));
-                    var yes = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
-                    if (yes != null)
-                        yes.PerformClick();
-                    else
-                        box.Close();
-                }
-            };
-            timer.Start();
-            try
-            {
-                step();
-                Application.DoEvents();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-            return seen;
-        }
-
-        /// <summary>Runs a step that opens the modal dialog T and, once it shows, does what a person does in it.</summary>
-        static void InDialog<T>(Action step, Action<T> act) where T : Form
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (dialog == null)
-                    return;
-                timer.Stop();
-                act(dialog);
-            };
-            timer.Start();
-            try
-            {
-                step();
-                Application.DoEvents();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
         }
 
         static void NewSupplier(string name)
@@ -170,14 +107,14 @@ namespace JaltaTec.Tests
 
         static void PickSupplier(Form form, string name)
         {
-            InDialog<SupplierSearchForm>(() => Ui.Field<MetroTextBox>(form, "SupplierMetroTextBox").CustomButton.PerformClick(),
+            Ui.InDialog<SupplierSearchForm>(() => Ui.Field<MetroTextBox>(form, "SupplierMetroTextBox").CustomButton.PerformClick(),
                 dialog => Choose(dialog, name));
         }
 
         [Fact]
         public void GoodsReceiptIsDraftedSubmittedIntoStockAndFoundAgain()
         {
-            string code = Unique("GR");
+            string code = Ui.Unique("GR");
             NewSupplier(code + " TRADERS");
             var rice = NewProduct(code + "A", 12, 10);
             var dal = NewProduct(code + "B", 0, 0);
@@ -204,16 +141,16 @@ namespace JaltaTec.Tests
             EditCell(grid, 1, "Quantity", "3");
             Assert.Equal("321.60", Ui.Field<MetroTextBox>(form, "TotalMetroTextBox").Text);
 
-            Assert.Equal(new[] { "Please enter supplier bill no." }, Confirm(() => Click(form, "btnSaveDRAFT")));
+            Assert.Equal(new[] { "Please enter supplier bill no." }, Ui.Messages(() => Click(form, "btnSaveDRAFT"), "Yes"));
             Type(form, "SupplierBillNoMetroTextBox", code);
             Assert.Equal(new[] { "Stock will not updated in Draft. Do you want to continue? ", "Draft Goods Receipt Saved successfully. Stock not updated for draft copy." },
-                Confirm(() => Click(form, "btnSaveDRAFT")));
+                Ui.Messages(() => Click(form, "btnSaveDRAFT"), "Yes"));
             Assert.Equal(10m, Stock(rice.ProductId));
 
             // the draft found again is still open to changes; submitting it moves the stock
             var again = new GoodsReceiptForm();
             Ui.Show(again);
-            InDialog<GoodsReceiptSearchForm>(() => Click(again, "SearchMetroButton"), dialog => Choose(dialog, code));
+            Ui.InDialog<GoodsReceiptSearchForm>(() => Click(again, "SearchMetroButton"), dialog => Choose(dialog, code));
             Assert.Equal("Draft", Ui.Field<MetroTextBox>(again, "StatusMetroTextBox").Text);
             var lines = Ui.Field<MetroGrid>(again, "EditmetroGrid");
             int dalRow = lines.Rows.Cast<DataGridViewRow>().Single(r => ((GoodsReceiptTransaction)r.DataBoundItem).Code == dal.Code).Index;
@@ -221,7 +158,7 @@ namespace JaltaTec.Tests
             EditCell(lines, dalRow, "Quantity", "4");
             Assert.Equal("361.60", Ui.Field<MetroTextBox>(again, "TotalMetroTextBox").Text);
             Assert.Equal(new[] { "The stock will be updated. Do you want to continue? ", "Goods Receipt Saved successfully. Stock Updated." },
-                Confirm(() => Click(again, "btnSave")));
+                Ui.Messages(() => Click(again, "btnSave"), "Yes"));
             Assert.Equal(16m, Stock(rice.ProductId));
             Assert.Equal(4m, Stock(dal.ProductId));
             Assert.False(Ui.Field<MetroButton>(again, "btnSave").Enabled);
@@ -241,7 +178,7 @@ namespace JaltaTec.Tests
         [Fact]
         public void GoodsReturnLowersStockAndIsFoundAgain()
         {
-            string code = Unique("RT");
+            string code = Ui.Unique("RT");
             NewSupplier(code + " AGENCIES");
             var soap = NewProduct(code + "A", 0, 20);
             var oil = NewProduct(code + "B", 0, 8);
@@ -255,7 +192,7 @@ namespace JaltaTec.Tests
             Ui.Show(form);
             Click(form, "btnNew");
             // the supplier search closed without a choice leaves the return as it was
-            InDialog<SupplierSearchForm>(() => Ui.Field<MetroTextBox>(form, "SupplierMetroTextBox").CustomButton.PerformClick(), dialog => dialog.Close());
+            Ui.InDialog<SupplierSearchForm>(() => Ui.Field<MetroTextBox>(form, "SupplierMetroTextBox").CustomButton.PerformClick(), dialog => dialog.Close());
             Assert.Equal("", Ui.Field<MetroTextBox>(form, "SupplierMetroTextBox").Text);
             PickSupplier(form, code + " AGENCIES");
             var reason = Ui.Field<MetroComboBox>(form, "comReasonMetroComboBox");
@@ -266,8 +203,8 @@ namespace JaltaTec.Tests
 
             // a code that is no product is refused
             var grid = Ui.Field<MetroGrid>(form, "EditmetroGrid");
-            Assert.Equal(new[] { "Product not found. Please use product search to find the products." }, Confirm(() => EditCell(grid, 0, "Code", "X" + code)));
-            Assert.Equal(new[] { "Product X" + code + " not exists." }, Confirm(() => Click(form, "btnSave")));
+            Assert.Equal(new[] { "Product not found. Please use product search to find the products." }, Ui.Messages(() => EditCell(grid, 0, "Code", "X" + code), "Yes"));
+            Assert.Equal(new[] { "Product X" + code + " not exists." }, Ui.Messages(() => Click(form, "btnSave"), "Yes"));
 
             EditCell(grid, 0, "Code", soap.Code);
             EditCell(grid, 0, "Quantity", "4");
@@ -279,7 +216,7 @@ namespace JaltaTec.Tests
             Assert.Equal("240.00", Ui.Field<MetroTextBox>(form, "TotalMetroTextBox").Text);
 
             Assert.Equal(new[] { "The stock will be updated. Do you want to continue? ", "Goods Return Saved successfully. Stock Updated." },
-                Confirm(() => Click(form, "btnSave")));
+                Ui.Messages(() => Click(form, "btnSave"), "Yes"));
             Assert.Equal(16m, Stock(soap.ProductId));
             Assert.Equal(6m, Stock(oil.ProductId));
             using (var db = new DataBaseEntities())
@@ -294,7 +231,7 @@ namespace JaltaTec.Tests
 
             var again = new GoodsReturnForm();
             Ui.Show(again);
-            InDialog<GoodsReturnSearchForm>(() => Click(again, "SearchMetroButton"), dialog => Choose(dialog, code + " AGENCIES"));
+            Ui.InDialog<GoodsReturnSearchForm>(() => Click(again, "SearchMetroButton"), dialog => Choose(dialog, code + " AGENCIES"));
             Assert.Equal(2, Ui.Field<MetroGrid>(again, "EditmetroGrid").Rows.Count);
             Assert.Equal("240.00", Ui.Field<MetroTextBox>(again, "TotalMetroTextBox").Text);
             Assert.Equal("BROKEN PACKS", Ui.Field<MetroTextBox>(again, "metroTextBox17").Text);
@@ -304,7 +241,7 @@ namespace JaltaTec.Tests
         [Fact]
         public void DiscountIsDefinedFoundAndEdited()
         {
-            string code = Unique("DS");
+            string code = Ui.Unique("DS");
             var tea = NewProduct(code + "A", 0, 0);
             var milk = NewProduct(code + "B", 0, 0);
 
@@ -322,8 +259,8 @@ namespace JaltaTec.Tests
 
             // a line whose code is no product is refused
             var grid = Ui.Field<MetroGrid>(form, "EditmetroGrid");
-            Assert.Equal(new[] { "Product not found. Please use product search to find the products." }, Confirm(() => EditCell(grid, 0, "Code", "X" + code)));
-            Assert.Equal(new[] { "Product X" + code + " not exists." }, Confirm(() => Click(form, "btnSave")));
+            Assert.Equal(new[] { "Product not found. Please use product search to find the products." }, Ui.Messages(() => EditCell(grid, 0, "Code", "X" + code), "Yes"));
+            Assert.Equal(new[] { "Product X" + code + " not exists." }, Ui.Messages(() => Click(form, "btnSave"), "Yes"));
 
             EditCell(grid, 0, "Code", tea.Code);
             Assert.Equal(tea.Name, grid.Rows[0].Cells["nameDataGridViewTextBoxColumn"].Value);
@@ -332,7 +269,7 @@ namespace JaltaTec.Tests
             EditCell(grid, 1, "Code", milk.Code);
             EditCell(grid, 1, "BuyQuantity", "2");
             EditCell(grid, 1, "FreeQuantity", "1");
-            Assert.Equal(new[] { "Discount Saved successfully. Stock Updated." }, Confirm(() => Click(form, "btnSave")));
+            Assert.Equal(new[] { "Discount Saved successfully. Stock Updated." }, Ui.Messages(() => Click(form, "btnSave"), "Yes"));
 
             long id;
             using (var db = new DataBaseEntities())
@@ -350,7 +287,7 @@ namespace JaltaTec.Tests
             // found again and edited: the same discount and lines are updated
             var again = new DiscountAndOffersForm();
             Ui.Show(again);
-            InDialog<DiscountSearchForm>(() => Click(again, "SearchMetroButton"), dialog => Choose(dialog, code + " FESTIVAL"));
+            Ui.InDialog<DiscountSearchForm>(() => Click(again, "SearchMetroButton"), dialog => Choose(dialog, code + " FESTIVAL"));
             Assert.Equal(code + " FESTIVAL", Ui.Field<MetroTextBox>(again, "DiscountNameMetroTextBox").Text);
             var lines2 = Ui.Field<MetroGrid>(again, "EditmetroGrid");
             Assert.Equal(2, lines2.Rows.Count);
@@ -358,7 +295,7 @@ namespace JaltaTec.Tests
             Type(again, "DiscountNameMetroTextBox", code + " YEAR END");
             int teaRow = lines2.Rows.Cast<DataGridViewRow>().First(r => ((DiscountTransaction)r.DataBoundItem).Code == tea.Code).Index;
             EditCell(lines2, teaRow, "DiscountPercent", "15");
-            Assert.Equal(new[] { "Discount Saved successfully. Stock Updated." }, Confirm(() => Click(again, "btnSave")));
+            Assert.Equal(new[] { "Discount Saved successfully. Stock Updated." }, Ui.Messages(() => Click(again, "btnSave"), "Yes"));
             using (var db = new DataBaseEntities())
             {
                 Assert.Equal(code + " YEAR END", db.DiscountMains.Single(m => m.DiscountMainId == id).Name);
@@ -391,7 +328,7 @@ namespace JaltaTec.Tests
         [Fact]
         public void RoleRightsDecideTheRibbonPanelsOfTheRolesEmployees()
         {
-            string name = Unique("CLERK");
+            string name = Ui.Unique("CLERK");
             int roleId;
             using (var db = new DataBaseEntities())
             {
@@ -417,7 +354,7 @@ namespace JaltaTec.Tests
             Entry(tree, "MASTERS", "PRODUCT").Checked = true;
             Entry(tree, "PURCHASE", "GOODS RECEIPT").Checked = true;
             Entry(tree, "PURCHASE", "GOODS RETURN").Checked = true;
-            Assert.Equal(new[] { "Role rights saved successfully." }, Confirm(() => Click(form, "btnSave")));
+            Assert.Equal(new[] { "Role rights saved successfully." }, Ui.Messages(() => Click(form, "btnSave"), "Yes"));
             Assert.Equal(new[] { "MASTERS: PRODUCT", "PURCHASE: GOODS RECEIPT, GOODS RETURN" }, RibbonAfterSignIn(name));
 
             // the role's rights are ticked when it is chosen again; unticking takes the panels away (and a tab left empty)
@@ -428,7 +365,7 @@ namespace JaltaTec.Tests
             Assert.False(Entry(tree, "PURCHASE", "PURCHASE ORDER").Checked);
             Entry(tree, "PURCHASE", "GOODS RETURN").Checked = false;
             Entry(tree, "MASTERS", "PRODUCT").Checked = false;
-            Assert.Equal(new[] { "Role rights saved successfully." }, Confirm(() => Click(form, "btnSave")));
+            Assert.Equal(new[] { "Role rights saved successfully." }, Ui.Messages(() => Click(form, "btnSave"), "Yes"));
             Assert.Equal(new[] { "PURCHASE: GOODS RECEIPT" }, RibbonAfterSignIn(name));
         }
 
@@ -457,18 +394,18 @@ namespace JaltaTec.Tests
             var form = new ProductForm();
             Ui.Show(form);
 
-            string code = Unique("P");
+            string code = Ui.Unique("P");
             FillNewProduct(form, code + "A", code + " RICE", categoryId, unitId);
-            Assert.Equal(new[] { "Product Saved successfully. Stock updated." }, Confirm(() => Click(form, "btnSave")));
+            Assert.Equal(new[] { "Product Saved successfully. Stock updated." }, Ui.Messages(() => Click(form, "btnSave"), "Yes"));
             FillNewProduct(form, code + "B", code + " DAL", categoryId, unitId);
-            Assert.Equal(new[] { "Product Saved successfully. Stock updated." }, Confirm(() => Click(form, "btnSave")));
+            Assert.Equal(new[] { "Product Saved successfully. Stock updated." }, Ui.Messages(() => Click(form, "btnSave"), "Yes"));
 
             // the same code again is refused, and so is the same name
             FillNewProduct(form, code + "A", code + " SUGAR", categoryId, unitId);
-            Assert.Equal(new[] { "Product code " + code + "A already exists for another product." }, Confirm(() => Click(form, "btnSave")));
+            Assert.Equal(new[] { "Product code " + code + "A already exists for another product." }, Ui.Messages(() => Click(form, "btnSave"), "Yes"));
             Type(form, "CodeMetroTextBox", code + "C");
             Type(form, "nameTextBox", code + " DAL");
-            Assert.Equal(new[] { "Product Name " + code + " DAL already exists for another product." }, Confirm(() => Click(form, "btnSave")));
+            Assert.Equal(new[] { "Product Name " + code + " DAL already exists for another product." }, Ui.Messages(() => Click(form, "btnSave"), "Yes"));
             Click(form, "btnCancel");
 
             // the list finds both; the first one is opened, edited and saved again under its key
@@ -482,7 +419,7 @@ namespace JaltaTec.Tests
             Click(form, "btnEdit");
             Type(form, "nameTextBox", code + " BASMATI RICE");
             Type(form, "MRPmetroTextBox", "55");
-            Assert.Equal(new[] { "Product Saved successfully. Stock updated." }, Confirm(() => Click(form, "btnSave")));
+            Assert.Equal(new[] { "Product Saved successfully. Stock updated." }, Ui.Messages(() => Click(form, "btnSave"), "Yes"));
 
             using (var db = new DataBaseEntities())
             {

@@ -15,10 +15,7 @@ namespace JaltaTec.Tests
 
         public InquiryScreensTests()
         {
-            Globals.UserName = "admin";
-            Globals.StoreId = 1;
-            Globals.EmployeeId = 1;
-            Globals.CounterId = 1;
+            Ui.SignedInAsAdmin();
         }
 
         public void Dispose()
@@ -93,13 +90,6 @@ namespace JaltaTec.Tests
 
         // --- the screen ---
 
-        static T Open<T>() where T : Form, new()
-        {
-            var form = new T();
-            Ui.Show(form);
-            return form;
-        }
-
         static List<string> Show(Form form)
         {
             return Ui.Messages(Ui.Field<MetroButton>(form, "btnShow").PerformClick);
@@ -132,7 +122,7 @@ namespace JaltaTec.Tests
             Sale(counter.CounterId, "admin", DateTime.Now, p, 1, ("CASH", 25));
             Sale(counter.CounterId, "admin", DateTime.Today.AddDays(-1), p, 1, ("CASH", 1000));
 
-            var form = Open<DayClosingReportForm>();
+            var form = Ui.Show<DayClosingReportForm>();
             Assert.Empty(Show(form));
             var rows = Rows(form).Where(r => (string)r["CounterName"] == counter.Name).ToList();
             Assert.Equal(new[] { "CARD", "CASH" }, rows.Select(r => (string)r["PaymentMode"]));
@@ -154,7 +144,7 @@ namespace JaltaTec.Tests
             var enough = NewProduct("OK", 10, 5);
             Receipt(s, low, 12, 3);
 
-            var form = Open<LowStockReportForm>();
+            var form = Ui.Show<LowStockReportForm>();
             Assert.Empty(Show(form));
             var rows = Rows(form);
             var row = rows.Single(r => (string)r["code"] == low.Code);
@@ -179,7 +169,7 @@ namespace JaltaTec.Tests
             Receipt(s, p2, 1, 10);
             Receipt(other, NewProduct("SP3", 1), 9, 10);
 
-            var form = Open<SupplierProductsForm>();
+            var form = Ui.Show<SupplierProductsForm>();
             Assert.Equal(new[] { "Please select the supplier." }, Show(form));
             Assert.Empty(Rows(form));
 
@@ -200,7 +190,7 @@ namespace JaltaTec.Tests
             Receipt(s2, p, 3, 11);
             Receipt(s2, p, 1, 11);
 
-            var form = Open<ProductSuppliersForm>();
+            var form = Ui.Show<ProductSuppliersForm>();
             Ui.Field<MetroTextBox>(form, "ProductCodeMetroTextBox").Text = "NO" + tag;
             Assert.Equal(new[] { "Product does not exists." }, Show(form));
 
@@ -220,7 +210,7 @@ namespace JaltaTec.Tests
             Receipt(s, p, 2, 10);
             Receipt(s, p, 3, 12);
 
-            var product = Open<ProductForm>();
+            var product = Ui.Show<ProductForm>();
             Ui.Field<MetroTextBox>(product, "txtSearch").Text = p.Code;
             Ui.Field<MetroButton>(product, "btnSearch").PerformClick();
             Application.DoEvents();
@@ -251,7 +241,7 @@ namespace JaltaTec.Tests
             Assert.Equal("Quantity : 5.00    Amount : 56.00", total);
 
             // As the MDI opens it from its panel: maximized, a code to type.
-            var mdi = Open<JaltaTecMDI>();
+            var mdi = Ui.Show<JaltaTecMDI>();
             Ui.Field<Ribbon>(mdi, "mainMenuRibbon").Tabs.SelectMany(t => t.Panels).Single(t => t.Text == "PRODUCT RECEIPTS").PerformClick();
             Application.DoEvents();
             var form = mdi.MdiChildren.OfType<ProductReceiptssForm>().Single();
@@ -270,7 +260,7 @@ namespace JaltaTec.Tests
             Sale(counter.CounterId, "admin", DateTime.Today.AddDays(-3), p, 1, ("CASH", 15));
             Sale(counter.CounterId, "admin", DateTime.Today.AddDays(-10), p, 4, ("CASH", 60));
 
-            var form = Open<ProductSalesForm>();
+            var form = Ui.Show<ProductSalesForm>();
             Ui.Field<MetroTextBox>(form, "ProductCodeMetroTextBox").Text = p.Code;
             Dates(form, DateTime.Today, DateTime.Today.AddDays(-3));
             Assert.Equal(new[] { "From date should not be after To date." }, Show(form));
@@ -293,7 +283,7 @@ namespace JaltaTec.Tests
             Receipt(s, p2, 2, 5);
             var idle = NewSupplier("SSN");
 
-            var form = Open<SupplierStockForm>();
+            var form = Ui.Show<SupplierStockForm>();
             var supplier = Ui.Field<MetroComboBox>(form, "comSupplier");
             supplier.SelectedValue = s.SuplierId;
             Assert.Empty(Show(form));
@@ -321,7 +311,7 @@ namespace JaltaTec.Tests
             Sale(counter.CounterId, employee.UserName, DateTime.Today.AddDays(-1), p, 3, ("CARD", 60));
             Sale(counter.CounterId, employee.UserName, DateTime.Today.AddDays(-5), p, 9, ("CASH", 900));
 
-            var form = Open<EmployeeSalesForm>();
+            var form = Ui.Show<EmployeeSalesForm>();
             Dates(form, DateTime.Today.AddDays(-1), DateTime.Today);
             Assert.Empty(Show(form));
             var row = Rows(form).Single(r => (string)r["Name"] == employee.Name);
@@ -345,7 +335,7 @@ namespace JaltaTec.Tests
             Sale(c2.CounterId, cashier, DateTime.Now, p, 1, ("CASH", 7));
             Sale(c2.CounterId, cashier, DateTime.Today.AddDays(-2), p, 1, ("CASH", 100));
 
-            var form = Open<CashierSalesForm>();
+            var form = Ui.Show<CashierSalesForm>();
             Dates(form, DateTime.Today, DateTime.Today);
             Assert.Empty(Show(form));
             var columns = Ui.Field<MetroGrid>(form, "ListMetroGrid").Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using MetroFramework.Controls;
-using MetroFramework.Forms;
 using Xunit;
 
 namespace JaltaTec.Tests
@@ -20,13 +19,6 @@ namespace JaltaTec.Tests
         public void Dispose()
         {
             Ui.CloseAll();
-        }
-
-        static T Open<T>() where T : MetroForm, new()
-        {
-            var form = new T();
-            Ui.Show(form);
-            return form;
         }
 
         static List<string> Click(Form form, string button)
@@ -52,16 +44,11 @@ namespace JaltaTec.Tests
                 control.Text = value.ToString();
         }
 
-        static string Unique(string prefix)
-        {
-            return prefix + DateTime.Now.Ticks;
-        }
-
         [Fact]
         public void CountryIsAddedAndAnEmptyNameIsRefused()
         {
-            var form = Open<CountryForm>();
-            string name = Unique("COUNTRY");
+            var form = Ui.Show<CountryForm>();
+            string name = Ui.Unique("COUNTRY");
             Assert.Equal(new[] { "Country saved successfully." }, Add(form, name));
             using (var db = new DataBaseEntities())
                 Assert.Equal(1, db.Countries.Single(t => t.Name == name).StatusId);
@@ -78,10 +65,10 @@ namespace JaltaTec.Tests
         [Fact]
         public void StateIsSavedWithItsCountry()
         {
-            var country = new Country { Name = Unique("COUNTRY"), StatusId = 1 };
+            var country = new Country { Name = Ui.Unique("COUNTRY"), StatusId = 1 };
             using (var db = new DataBaseEntities()) { db.Countries.Add(country); db.SaveChanges(); }
-            var form = Open<StateForm>();
-            string name = Unique("STATE");
+            var form = Ui.Show<StateForm>();
+            string name = Ui.Unique("STATE");
             Assert.Equal(new[] { "State saved successfully." }, Add(form, name, () => Set(form, "comCountry", country.CountryId)));
             using (var db = new DataBaseEntities())
                 Assert.Equal(country.CountryId, db.States.Single(t => t.Name == name).CountryId);
@@ -90,10 +77,10 @@ namespace JaltaTec.Tests
         [Fact]
         public void CityIsSavedWithItsState()
         {
-            var state = new State { Name = Unique("STATE"), StatusId = 1 };
+            var state = new State { Name = Ui.Unique("STATE"), StatusId = 1 };
             using (var db = new DataBaseEntities()) { db.States.Add(state); db.SaveChanges(); }
-            var form = Open<CityForm>();
-            string name = Unique("CITY");
+            var form = Ui.Show<CityForm>();
+            string name = Ui.Unique("CITY");
             Assert.Equal(new[] { "City saved successfully." }, Add(form, name, () => Set(form, "comState", state.StateId)));
             using (var db = new DataBaseEntities())
                 Assert.Equal(state.StateId, db.Cities.Single(t => t.Name == name).StateId);
@@ -102,8 +89,8 @@ namespace JaltaTec.Tests
         [Fact]
         public void UnitNameIsTakenOnlyOnce()
         {
-            var form = Open<UnitOfMeasureForm>();
-            string name = Unique("UNIT");
+            var form = Ui.Show<UnitOfMeasureForm>();
+            string name = Ui.Unique("UNIT");
             Assert.Equal(new[] { "Unit of Measure saved successfully." }, Add(form, name));
             Click(form, "btnCancel");
             Assert.Equal(new[] { "Unit " + name + " already exists." }, Add(form, name));
@@ -114,17 +101,17 @@ namespace JaltaTec.Tests
         [Fact]
         public void NewCategoryIsOfferedOnTheProductScreen()
         {
-            string name = Unique("CATEGORY");
-            Assert.Equal(new[] { "Category saved successfully." }, Add(Open<CategoryForm>(), name));
-            var product = Open<ProductForm>();
+            string name = Ui.Unique("CATEGORY");
+            Assert.Equal(new[] { "Category saved successfully." }, Add(Ui.Show<CategoryForm>(), name));
+            var product = Ui.Show<ProductForm>();
             Assert.Contains(name, Ui.Field<MetroComboBox>(product, "comCategory").Items.Cast<Category>().Select(t => t.Name));
         }
 
         [Fact]
         public void SubCategoryNeedsItsCategory()
         {
-            var form = Open<SubCategoryForm>();
-            string name = Unique("SUB");
+            var form = Ui.Show<SubCategoryForm>();
+            string name = Ui.Unique("SUB");
             Assert.Equal(new[] { "Please select the category." }, Add(form, name));
             var category = Ui.Field<ComboBox>(form, "comCategory").Items.Cast<Category>().First();
             Assert.Equal(new[] { "Sub Category saved successfully." }, Add(form, name, () => Set(form, "comCategory", category.CategoryId)));
@@ -135,8 +122,8 @@ namespace JaltaTec.Tests
         [Fact]
         public void BrandIsDeactivatedAndActivatedAgain()
         {
-            var form = Open<BrandForm>();
-            string name = Unique("BRAND");
+            var form = Ui.Show<BrandForm>();
+            string name = Ui.Unique("BRAND");
             Add(form, name);
             Click(form, "btnEdit");
             Ui.Field<MetroCheckBox>(form, "DeActivateMetroCheckBox").Checked = true;
@@ -155,10 +142,10 @@ namespace JaltaTec.Tests
         [Fact]
         public void SupplierIsInTheSupplierSearchAndItsCodeIsTakenOnlyOnce()
         {
-            var city = new City { Name = Unique("CITY"), StatusId = 1 };
+            var city = new City { Name = Ui.Unique("CITY"), StatusId = 1 };
             using (var db = new DataBaseEntities()) { db.Cities.Add(city); db.SaveChanges(); }
-            var form = Open<SupplierForm>();
-            string code = Unique("S"), name = Unique("SUPPLIER");
+            var form = Ui.Show<SupplierForm>();
+            string code = Ui.Unique("S"), name = Ui.Unique("SUPPLIER");
             Assert.Equal(new[] { "Supplier saved successfully." }, Add(form, name, () =>
             {
                 Set(form, "CodeMetroTextBox", code);
@@ -166,7 +153,7 @@ namespace JaltaTec.Tests
                 Set(form, "ContactPersonMetroTextBox", "RAVI");
                 Set(form, "comCity", city.CityId);
             }));
-            var search = Open<SupplierSearchForm>();
+            var search = Ui.Show<SupplierSearchForm>();
             Ui.Field<MetroTextBox>(search, "txtSearch").Text = code;
             Click(search, "btnSearch");
             var row = Ui.Field<MetroGrid>(search, "SearchMetroGrid").Rows[0];
@@ -178,14 +165,14 @@ namespace JaltaTec.Tests
             }
 
             Assert.Equal(new[] { "Supplier code " + code + " already exists for another supplier." },
-                Add(form, Unique("OTHER"), () => Set(form, "CodeMetroTextBox", code)));
+                Add(form, Ui.Unique("OTHER"), () => Set(form, "CodeMetroTextBox", code)));
         }
 
         [Fact]
         public void CustomerIsFoundByMobileNumber()
         {
-            var form = Open<CustomerForm>();
-            string name = Unique("CUSTOMER"), mobile = DateTime.Now.Ticks.ToString().Substring(8);
+            var form = Ui.Show<CustomerForm>();
+            string name = Ui.Unique("CUSTOMER"), mobile = DateTime.Now.Ticks.ToString().Substring(8);
             Assert.Equal(new[] { "Customer saved successfully." }, Add(form, name, () => Set(form, "MobileNoMetroTextBox", mobile)));
             Assert.Equal(name, HelperFunctions.GetCustomer(mobile).Name);
         }
@@ -193,9 +180,9 @@ namespace JaltaTec.Tests
         [Fact]
         public void AccountIsSavedWithItsType()
         {
-            var form = Open<AccountForm>();
+            var form = Ui.Show<AccountForm>();
             var bank = Ui.Field<ComboBox>(form, "comAccountType").Items.Cast<AccountType>().Single(t => t.Name == "BANK");
-            string name = Unique("ACCOUNT");
+            string name = Ui.Unique("ACCOUNT");
             Assert.Equal(new[] { "Account saved successfully." }, Add(form, name, () => Set(form, "comAccountType", bank.AccountTypeId)));
             using (var db = new DataBaseEntities())
                 Assert.Equal(bank.AccountTypeId, db.Accounts.Single(t => t.Name == name).AccountTypeId);
@@ -204,8 +191,8 @@ namespace JaltaTec.Tests
         [Fact]
         public void RoleIsRenamed()
         {
-            var form = Open<RoleForm>();
-            string name = Unique("ROLE"), renamed = Unique("RENAMED");
+            var form = Ui.Show<RoleForm>();
+            string name = Ui.Unique("ROLE"), renamed = Ui.Unique("RENAMED");
             Add(form, name);
             Click(form, "btnEdit");
             Set(form, "NameMetroTextBox", renamed);
@@ -220,18 +207,18 @@ namespace JaltaTec.Tests
         [Fact]
         public void NewEmployeeSignsInWithTheRoleGiven()
         {
-            var form = Open<EmployeeForm>();
-            string user = Unique("u");
+            var form = Ui.Show<EmployeeForm>();
+            string user = Ui.Unique("u");
             Action fill = () =>
             {
                 Set(form, "UserNameMetroTextBox", user);
                 Set(form, "PasswordMetroTextBox", "secret");
                 Set(form, "comStore", 1L);
             };
-            Assert.Equal(new[] { "Please select the role." }, Add(form, Unique("EMPLOYEE"), fill));
-            Assert.Equal(new[] { "Employee saved successfully." }, Add(form, Unique("EMPLOYEE"), () => { fill(); Set(form, "comRole", 2); }));
+            Assert.Equal(new[] { "Please select the role." }, Add(form, Ui.Unique("EMPLOYEE"), fill));
+            Assert.Equal(new[] { "Employee saved successfully." }, Add(form, Ui.Unique("EMPLOYEE"), () => { fill(); Set(form, "comRole", 2); }));
 
-            var login = Open<Login>();
+            var login = Ui.Show<Login>();
             Set(login, "UserNameMetroTextBox", user);
             Set(login, "PasswordMetroTextBox", "secret");
             Assert.Empty(Click(login, "LoginMetroButton"));
@@ -247,8 +234,8 @@ namespace JaltaTec.Tests
         [Fact]
         public void SalesCounterKeepsItsOpeningBalanceAndItsNameOnlyOnce()
         {
-            var form = Open<SalesCounterForm>();
-            string name = Unique("COUNTER");
+            var form = Ui.Show<SalesCounterForm>();
+            string name = Ui.Unique("COUNTER");
             Assert.Equal(new[] { "Sales Counter saved successfully." }, Add(form, name, () => Set(form, "OpeningBalanceMetroTextBox", "500")));
             using (var db = new DataBaseEntities())
                 Assert.Equal(500m, db.SalesCounters.Single(t => t.Name == name).OpeningBalance);

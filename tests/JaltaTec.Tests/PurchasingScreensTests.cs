@@ -14,20 +14,12 @@ namespace JaltaTec.Tests
     {
         public PurchasingScreensTests()
         {
-            Globals.UserName = "admin";
-            Globals.StoreId = 1;
-            Globals.EmployeeId = 1;
-            Globals.CounterId = 1;
+            Ui.SignedInAsAdmin();
         }
 
         public void Dispose()
         {
             Ui.CloseAll();
-        }
-
-        static string Unique(string prefix)
-        {
-            return prefix + DateTime.Now.Ticks;
         }
 
         static T Add<T>(T row) where T : class
@@ -44,7 +36,7 @@ namespace JaltaTec.Tests
         {
             return Add(new Product
             {
-                ProductId = HelperDBAccess.GetDBValueINT64("Select NEXT VALUE FOR ProductId"), Code = Unique("P"), Name = Unique("Product "),
+                ProductId = HelperDBAccess.GetDBValueINT64("Select NEXT VALUE FOR ProductId"), Code = Ui.Unique("P"), Name = Ui.Unique("Product "),
                 CurrentStock = stock, CostPrice = 12.5M, MRP = 20M, UnitsPerQuantity = unitsize, AllowRePack = bulk, PackOfProductId = packof,
                 StoreId = 1, StatusId = 1
             });
@@ -52,7 +44,7 @@ namespace JaltaTec.Tests
 
         static Supplier NewSupplier()
         {
-            return Add(new Supplier { Code = Unique("S"), Name = Unique("Supplier "), StoreId = 1, StatusId = 1 });
+            return Add(new Supplier { Code = Ui.Unique("S"), Name = Ui.Unique("Supplier "), StoreId = 1, StatusId = 1 });
         }
 
         static Account FindOrAddAccount(string name)
@@ -85,20 +77,11 @@ namespace JaltaTec.Tests
         /// <summary>Clicks the supplier box's button and picks the supplier in the search dialog it opens.</summary>
         static void ChooseSupplier(Form form, long supplierId)
         {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            Ui.InDialog<SupplierSearchForm>(() => Ui.Field<MetroTextBox>(form, "SupplierMetroTextBox").CustomButton.PerformClick(), search =>
             {
-                var search = Application.OpenForms.OfType<SupplierSearchForm>().FirstOrDefault();
-                if (search != null)
-                {
-                    timer.Stop();
-                    search.SupplierIdSelected = supplierId;
-                    search.Close();
-                }
-            };
-            timer.Start();
-            Ui.Field<MetroTextBox>(form, "SupplierMetroTextBox").CustomButton.PerformClick();
-            timer.Dispose();
+                search.SupplierIdSelected = supplierId;
+                search.Close();
+            });
         }
 
         static void AddLine(PurchaseForm form, string code, decimal quantity)
@@ -171,13 +154,13 @@ namespace JaltaTec.Tests
         public void SupplierPaymentPaysTheTickedReceiptsAndWritesTheLedger()
         {
             var supplier = NewSupplier();
-            var account = FindOrAddAccount(Unique("BANK "));
+            var account = FindOrAddAccount(Ui.Unique("BANK "));
             var mode = Mode(p => p.GRPayment == true);
             int submitted = HelperFunctions.GetStatusId("Submitted", "Status");
             long[] receipts = new[] { 1000M, 250.5M }.Select(total => Add(new GoodsReceiptMain
             {
                 GoodsReceiptMainId = HelperDBAccess.GetDBValueINT64("Select NEXT VALUE FOR GoodsReceiptMainId"), SuplierId = supplier.SuplierId,
-                SuplierName = supplier.Name, SupplierBillNumber = Unique("B"), Total = total, StoreId = 1, StatusId = submitted,
+                SuplierName = supplier.Name, SupplierBillNumber = Ui.Unique("B"), Total = total, StoreId = 1, StatusId = submitted,
                 PaymentStatusId = HelperFunctions.GetStatusId("Pending", "Status")
             }).GoodsReceiptMainId).ToArray();
             long returnId = Add(new GoodsReturnMain { GoodsReturnMainId = HelperDBAccess.GetDBValueINT64("Select NEXT VALUE FOR GoodsReturnMainId"), SuplierId = supplier.SuplierId, StoreId = 1, StatusId = submitted }).GoodsReturnMainId;
@@ -234,8 +217,8 @@ namespace JaltaTec.Tests
         public void PaymentsWriteTheLedgerAndShowInTheReportAndTheDayCollection()
         {
             var counter = FindOrAddAccount("COUNTER 1");
-            var expense = FindOrAddAccount(Unique("EXPENSE "));
-            var bank = FindOrAddAccount(Unique("BANK "));
+            var expense = FindOrAddAccount(Ui.Unique("EXPENSE "));
+            var bank = FindOrAddAccount(Ui.Unique("BANK "));
             var cash = Mode(p => p.Name == "CASH" && p.Sales == true);
             using (var db = new DataBaseEntities())
             {
@@ -284,8 +267,8 @@ namespace JaltaTec.Tests
         [Fact]
         public void PaymentOfNothingIsRefused()
         {
-            var from = FindOrAddAccount(Unique("A "));
-            var to = FindOrAddAccount(Unique("B "));
+            var from = FindOrAddAccount(Ui.Unique("A "));
+            var to = FindOrAddAccount(Ui.Unique("B "));
             var form = new PaymentForm();
             Ui.Show(form);
             Select(Ui.Field<MetroComboBox>(form, "comFromAccountMetroComboBox"), o => ((Account)o).AccountId == from.AccountId);

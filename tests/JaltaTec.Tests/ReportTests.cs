@@ -19,10 +19,7 @@ namespace JaltaTec.Tests
 
         public ReportTests()
         {
-            Globals.UserName = "admin";
-            Globals.EmployeeId = 1;
-            Globals.StoreId = 1;
-            Globals.CounterId = 1;
+            Ui.SignedInAsAdmin();
         }
 
         public void Dispose()

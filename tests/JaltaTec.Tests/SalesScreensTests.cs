@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using MetroFramework.Controls;
 using Xunit;
 
@@ -12,10 +11,7 @@ namespace JaltaTec.Tests
     {
         public SalesScreensTests()
         {
-            Globals.UserName = "admin";
-            Globals.StoreId = 1;
-            Globals.EmployeeId = 1;
-            Globals.CounterId = 1;
+            Ui.SignedInAsAdmin();
             Globals.LicensedVersion = false;
             Globals.FOODANDBEVERAGESCategoryName = "FOOD AND BEVERAGES";
         }
@@ -25,32 +21,13 @@ namespace JaltaTec.Tests
             Ui.CloseAll();
         }
 
-        /// <summary>Ui.Field for the screens built on another (SalesRestaurantForm, GoodsReplaceForm): their controls are the base's.</summary>
-        static T Field<T>(object form, string name)
-        {
-            for (Type type = form.GetType(); type != null; type = type.BaseType)
-            {
-                var field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (field != null)
-                {
-                    return (T)field.GetValue(form);
-                }
-            }
-            throw new ArgumentException(name);
-        }
-
-        static string Unique(string prefix)
-        {
-            return prefix + DateTime.Now.Ticks;
-        }
-
         static Product NewProduct(decimal price, int? productTypeId = null)
         {
             var product = new Product
             {
                 ProductId = HelperDBAccess.GetDBValueINT64("Select NEXT VALUE FOR ProductId"),
-                Code = Unique("S"),
-                Name = Unique("Sales item "),
+                Code = Ui.Unique("S"),
+                Name = Ui.Unique("Sales item "),
                 SellingPrice = price,
                 CostPrice = price / 2,
                 CurrentStock = 10,
@@ -87,7 +64,7 @@ namespace JaltaTec.Tests
 
         static Customer NewCustomer()
         {
-            var customer = new Customer { Name = "Test customer", MobileNo = Unique("9"), Points = 0, StoreId = 1, StatusId = 1 };
+            var customer = new Customer { Name = "Test customer", MobileNo = Ui.Unique("9"), Points = 0, StoreId = 1, StatusId = 1 };
             using (var db = new DataBaseEntities())
             {
                 db.Customers.Add(customer);
@@ -106,9 +83,9 @@ namespace JaltaTec.Tests
 
         static System.Collections.Generic.List<string> Enter(SalesForm form, string code, string quantity)
         {
-            Field<MetroTextBox>(form, "CodeMetroTextBox").Text = code;
-            Field<MetroTextBox>(form, "QuantityMetroTextBox").Text = quantity;
-            return Ui.Messages(() => Field<MetroButton>(form, "AddMetroButton").PerformClick());
+            Ui.Field<MetroTextBox>(form, "CodeMetroTextBox").Text = code;
+            Ui.Field<MetroTextBox>(form, "QuantityMetroTextBox").Text = quantity;
+            return Ui.Messages(() => Ui.Field<MetroButton>(form, "AddMetroButton").PerformClick());
         }
 
         /// <summary>A bill of the product through the Sales screen; gives its number.</summary>
@@ -120,9 +97,9 @@ namespace JaltaTec.Tests
             {
                 Enter(form, product.Code, "2");
             }
-            Field<MetroTextBox>(form, "MobileNoMetroTextBox").Text = mobileNo;
-            Ui.Messages(() => Field<MetroButton>(form, "btnSave").PerformClick());
-            long bill = long.Parse(Field<MetroTextBox>(form, "BillNoMetroTextBox").Text);
+            Ui.Field<MetroTextBox>(form, "MobileNoMetroTextBox").Text = mobileNo;
+            Ui.Messages(() => Ui.Field<MetroButton>(form, "btnSave").PerformClick());
+            long bill = long.Parse(Ui.Field<MetroTextBox>(form, "BillNoMetroTextBox").Text);
             form.Dispose();
             return bill;
         }
@@ -144,14 +121,14 @@ namespace JaltaTec.Tests
             Assert.Empty(Enter(form, buyGet.Code, "2"));
             Assert.Empty(Enter(form, bulk.Code, "3"));
             // 180 (10% off once the bill reaches 300) + 100 (and one free) + 75 (25 each from 3 on)
-            Assert.Equal("355.00", Field<MetroTextBox>(form, "TotalMetroTextBox").Text);
+            Assert.Equal("355.00", Ui.Field<MetroTextBox>(form, "TotalMetroTextBox").Text);
 
-            var payments = Field<MetroGrid>(form, "PaymentMetroGrid");
+            var payments = Ui.Field<MetroGrid>(form, "PaymentMetroGrid");
             Assert.Equal("CARD", payments.Rows[1].Cells[0].Value);
             payments.Rows[1].Cells[1].Value = 100M;
-            Field<MetroTextBox>(form, "MobileNoMetroTextBox").Text = customer.MobileNo;
-            var messages = Ui.Messages(() => Field<MetroButton>(form, "btnSave").PerformClick());
-            long bill = long.Parse(Field<MetroTextBox>(form, "BillNoMetroTextBox").Text);
+            Ui.Field<MetroTextBox>(form, "MobileNoMetroTextBox").Text = customer.MobileNo;
+            var messages = Ui.Messages(() => Ui.Field<MetroButton>(form, "btnSave").PerformClick());
+            long bill = long.Parse(Ui.Field<MetroTextBox>(form, "BillNoMetroTextBox").Text);
             Assert.Equal(string.Format("Bill {0} saved. Stock Updated.", bill), messages.Single());
 
             using (var db = new DataBaseEntities())
@@ -183,10 +160,10 @@ namespace JaltaTec.Tests
             var form = new SalesForm();
             Ui.Show(form);
             Enter(form, product.Code, "1");
-            string code = Unique("NOSUCH");
+            string code = Ui.Unique("NOSUCH");
             Assert.Equal(string.Format("Product {0} not found.", code), Enter(form, code, "1").Single());
-            Assert.Equal(1, Field<MetroGrid>(form, "BillMetroGrid").Rows.Count);
-            Assert.Equal("40.00", Field<MetroTextBox>(form, "TotalMetroTextBox").Text);
+            Assert.Equal(1, Ui.Field<MetroGrid>(form, "BillMetroGrid").Rows.Count);
+            Assert.Equal("40.00", Ui.Field<MetroTextBox>(form, "TotalMetroTextBox").Text);
         }
 
         [Fact]
@@ -211,8 +188,8 @@ namespace JaltaTec.Tests
             Ui.Show(form);
             Assert.Equal(string.Format("Product {0} is not sold here (FOOD AND BEVERAGES only).", soap.Code), Enter(form, soap.Code, "1").Single());
             Assert.Empty(Enter(form, tea.Code, "2"));
-            Ui.Messages(() => Field<MetroButton>(form, "btnSave").PerformClick());
-            long bill = long.Parse(Field<MetroTextBox>(form, "BillNoMetroTextBox").Text);
+            Ui.Messages(() => Ui.Field<MetroButton>(form, "btnSave").PerformClick());
+            long bill = long.Parse(Ui.Field<MetroTextBox>(form, "BillNoMetroTextBox").Text);
 
             using (var db = new DataBaseEntities())
             {
@@ -231,17 +208,17 @@ namespace JaltaTec.Tests
 
             var form = new SalesReturnForm();
             Ui.Show(form);
-            Field<MetroTextBox>(form, "BillNoMetroTextBox").Text = bill.ToString();
-            Field<MetroButton>(form, "FindMetroButton").PerformClick();
-            Field<MetroTextBox>(form, "CodeMetroTextBox").Text = product.Code;
-            Field<MetroTextBox>(form, "QuantityMetroTextBox").Text = "3";
+            Ui.Field<MetroTextBox>(form, "BillNoMetroTextBox").Text = bill.ToString();
+            Ui.Field<MetroButton>(form, "FindMetroButton").PerformClick();
+            Ui.Field<MetroTextBox>(form, "CodeMetroTextBox").Text = product.Code;
+            Ui.Field<MetroTextBox>(form, "QuantityMetroTextBox").Text = "3";
             Assert.Equal(string.Format("Only 2 of product {0} can be taken back.", product.Code),
-                Ui.Messages(() => Field<MetroButton>(form, "TakeBackMetroButton").PerformClick()).Single());
-            Field<MetroTextBox>(form, "QuantityMetroTextBox").Text = "1";
-            Field<MetroButton>(form, "TakeBackMetroButton").PerformClick();
-            Assert.Equal("100.00", Field<MetroTextBox>(form, "TotalMetroTextBox").Text);
-            var messages = Ui.Messages(() => Field<MetroButton>(form, "btnSave").PerformClick());
-            long doc = long.Parse(Field<MetroTextBox>(form, "DocNoMetroTextBox").Text);
+                Ui.Messages(() => Ui.Field<MetroButton>(form, "TakeBackMetroButton").PerformClick()).Single());
+            Ui.Field<MetroTextBox>(form, "QuantityMetroTextBox").Text = "1";
+            Ui.Field<MetroButton>(form, "TakeBackMetroButton").PerformClick();
+            Assert.Equal("100.00", Ui.Field<MetroTextBox>(form, "TotalMetroTextBox").Text);
+            var messages = Ui.Messages(() => Ui.Field<MetroButton>(form, "btnSave").PerformClick());
+            long doc = long.Parse(Ui.Field<MetroTextBox>(form, "DocNoMetroTextBox").Text);
             Assert.Equal(string.Format("Sales Return {0} saved. Refund 100.00. Stock Updated.", doc), messages.Single());
 
             using (var db = new DataBaseEntities())
@@ -265,16 +242,16 @@ namespace JaltaTec.Tests
 
             var form = new GoodsReplaceForm();
             Ui.Show(form);
-            Field<MetroTextBox>(form, "BillNoMetroTextBox").Text = bill.ToString();
-            Field<MetroButton>(form, "FindMetroButton").PerformClick();
-            Field<MetroTextBox>(form, "CodeMetroTextBox").Text = given.Code;
-            Field<MetroButton>(form, "TakeBackMetroButton").PerformClick();
-            Field<MetroTextBox>(form, "SellCodeMetroTextBox").Text = wanted.Code;
-            Field<MetroButton>(form, "SellMetroButton").PerformClick();
-            Assert.Equal("To pay", Field<MetroLabel>(form, "TotalMetroLabel").Text);
-            Assert.Equal("50.00", Field<MetroTextBox>(form, "TotalMetroTextBox").Text);
-            var messages = Ui.Messages(() => Field<MetroButton>(form, "btnSave").PerformClick());
-            long doc = long.Parse(Field<MetroTextBox>(form, "DocNoMetroTextBox").Text);
+            Ui.Field<MetroTextBox>(form, "BillNoMetroTextBox").Text = bill.ToString();
+            Ui.Field<MetroButton>(form, "FindMetroButton").PerformClick();
+            Ui.Field<MetroTextBox>(form, "CodeMetroTextBox").Text = given.Code;
+            Ui.Field<MetroButton>(form, "TakeBackMetroButton").PerformClick();
+            Ui.Field<MetroTextBox>(form, "SellCodeMetroTextBox").Text = wanted.Code;
+            Ui.Field<MetroButton>(form, "SellMetroButton").PerformClick();
+            Assert.Equal("To pay", Ui.Field<MetroLabel>(form, "TotalMetroLabel").Text);
+            Assert.Equal("50.00", Ui.Field<MetroTextBox>(form, "TotalMetroTextBox").Text);
+            var messages = Ui.Messages(() => Ui.Field<MetroButton>(form, "btnSave").PerformClick());
+            long doc = long.Parse(Ui.Field<MetroTextBox>(form, "DocNoMetroTextBox").Text);
             Assert.Equal(string.Format("Goods Exchange {0} saved. Paid 50.00. Stock Updated.", doc), messages.Single());
 
             using (var db = new DataBaseEntities())
@@ -293,15 +270,15 @@ namespace JaltaTec.Tests
 
             var form = new SalesSearchForm();
             Ui.Show(form);
-            Field<MetroTextBox>(form, "txtSearch").Text = product.Code;
-            Field<MetroButton>(form, "btnSearch").PerformClick();
-            var found = (DataTable)Field<MetroGrid>(form, "SalesMetroGrid").DataSource;
+            Ui.Field<MetroTextBox>(form, "txtSearch").Text = product.Code;
+            Ui.Field<MetroButton>(form, "btnSearch").PerformClick();
+            var found = (DataTable)Ui.Field<MetroGrid>(form, "SalesMetroGrid").DataSource;
             Assert.Equal(bill, Convert.ToInt64(found.Rows.Cast<DataRow>().Single()["BillNo"]));
             Assert.Equal(120M, Convert.ToDecimal(found.Rows[0]["Amount"]));
 
-            Field<MetroTextBox>(form, "txtSearch").Text = bill.ToString();
-            Field<MetroButton>(form, "btnSearch").PerformClick();
-            found = (DataTable)Field<MetroGrid>(form, "SalesMetroGrid").DataSource;
+            Ui.Field<MetroTextBox>(form, "txtSearch").Text = bill.ToString();
+            Ui.Field<MetroButton>(form, "btnSearch").PerformClick();
+            found = (DataTable)Ui.Field<MetroGrid>(form, "SalesMetroGrid").DataSource;
             Assert.Equal(bill, Convert.ToInt64(found.Rows[0]["BillNo"]));
         }
 
@@ -323,7 +300,7 @@ namespace JaltaTec.Tests
                 var form = new SalesForm();
                 Ui.Show(form);
                 Enter(form, product.Code, "1");
-                var messages = Ui.Messages(() => Field<MetroButton>(form, "btnSave").PerformClick());
+                var messages = Ui.Messages(() => Ui.Field<MetroButton>(form, "btnSave").PerformClick());
                 Assert.StartsWith("Trial Version (Limited to 100 Bills)", messages.Single());
                 using (var db = new DataBaseEntities())
                 {

@@ -13,9 +13,33 @@ namespace JaltaTec.Tests
     /// <summary>Reaches a screen's designer controls, which are private fields, and answers its message boxes.</summary>
     static class Ui
     {
+        /// <summary>The control (or other field) of that name, declared by the form's type or by a type it is built on.</summary>
         public static T Field<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+            for (Type type = form.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null)
+                {
+                    return (T)field.GetValue(form);
+                }
+            }
+            throw new ArgumentException(name);
+        }
+
+        /// <summary>Sets Globals as signing in as admin at store 1, counter 1 does.</summary>
+        public static void SignedInAsAdmin()
+        {
+            Globals.UserName = "admin";
+            Globals.StoreId = 1;
+            Globals.EmployeeId = 1;
+            Globals.CounterId = 1;
+        }
+
+        /// <summary>A code or name no other test has used: the prefix and the time.</summary>
+        public static string Unique(string prefix)
+        {
+            return prefix + DateTime.Now.Ticks;
         }
 
         public static void Show(Form form)
@@ -24,25 +48,59 @@ namespace JaltaTec.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Opens a new screen T as the MDI does.</summary>
+        public static T Show<T>() where T : Form, new()
+        {
+            var form = new T();
+            Show(form);
+            return form;
+        }
+
+        /// <summary>The screen T last opened, if one is open.</summary>
         public static T Open<T>() where T : Form
         {
             Application.DoEvents();
             return Application.OpenForms.OfType<T>().LastOrDefault();
         }
 
-        /// <summary>Runs a step that may show message boxes, closes each one, and gives back their texts.</summary>
-        public static List<string> Messages(Action step)
+        /// <summary>Runs a step that may show message boxes, closes each one (or clicks its button named answer,
+        /// e.g. "Yes", where it has one), and gives back their texts.</summary>
+        public static List<string> Messages(Action step, string answer = null)
         {
             var seen = new List<string>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            WhileRunning(step, timer =>
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
                     seen.Add(Field<string>(box, "msgbox_text"));
-                    box.Close();
+                    var button = box.Controls.OfType<Button>().FirstOrDefault(b => answer != null && b.Text.Replace("&", "") == answer);
+                    if (button != null)
+                        button.PerformClick();
+                    else
+                        box.Close();
                 }
-            };
+            });
+            return seen;
+        }
+
+        /// <summary>Runs a step that opens the modal dialog T and, once it shows, does what a person does in it.</summary>
+        public static void InDialog<T>(Action step, Action<T> act) where T : Form
+        {
+            WhileRunning(step, timer =>
+            {
+                var dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                act(dialog);
+            });
+        }
+
+        /// <summary>Runs a step while a timer does the check every 100 ms: the step may open a modal box that only the check closes.</summary>
+        static void WhileRunning(Action step, Action<Timer> check)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) => check(timer);
             timer.Start();
             try
             {
@@ -53,7 +111,6 @@ namespace JaltaTec.Tests
             {
                 timer.Dispose();
             }
-            return seen;
         }
 
         /// <summary>Closes every screen a test left open.</summary>

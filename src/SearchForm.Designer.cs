@@ -1,6 +1,6 @@
 namespace JaltaTec
 {
-    partial class DiscountSearchForm
+    partial class SearchForm
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -67,7 +67,7 @@ namespace JaltaTec
             this.SearchMetroGrid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.SearchMetroGrid_CellDoubleClick);
             this.SearchMetroGrid.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.SearchMetroGrid_RowPostPaint);
             // 
-            // DiscountSearchForm
+            // SearchForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -77,11 +77,10 @@ namespace JaltaTec
             this.Controls.Add(this.btnSelect);
             this.Controls.Add(this.btnSearch);
             this.Controls.Add(this.txtSearch);
-            this.Name = "DiscountSearchForm";
+            this.Name = "SearchForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Style = MetroFramework.MetroColorStyle.Green;
-            this.Text = "Discount Search";
-            this.Load += new System.EventHandler(this.DiscountSearchForm_Load);
+            this.Load += new System.EventHandler(this.SearchForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.SearchMetroGrid)).EndInit();
             this.ResumeLayout(false);
 
