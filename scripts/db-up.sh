@@ -12,12 +12,6 @@ SOCK="$DATA/mariadb.sock"
 PORT=3307
 export PATH="$PATH:/usr/sbin:/sbin"
 
-if ! command -v mariadbd >/dev/null; then
-    export DEBIAN_FRONTEND=noninteractive
-    apt-get update -q
-    apt-get install -y -q mariadb-server </dev/null
-fi
-
 mkdir -p "$DATA"
 sql() { mariadb --no-defaults --socket="$SOCK" -uroot "$@"; }
 running() { [ -f "$1" ] && kill -0 "$(cat "$1")" 2>/dev/null; }

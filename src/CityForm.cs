@@ -1,18 +1,22 @@
 using System;
 using System.Linq;
-using MetroFramework.Forms;
 
 namespace JaltaTec
 {
     /// <summary>
-    /// The cities: the list, and a city's name, state and status (see HelperMasterForms).
+    /// The cities: the list, and a city's name, state and status (see MasterForm).
     /// </summary>
-    public partial class CityForm : MetroForm
+    public partial class CityForm : MasterForm
     {
         public CityForm()
         {
             InitializeComponent();
-            HelperMasterForms.SetUp<City>(this, dataBindingSource, LoadEntityList, data => HelperMasterForms.NameGiven(this, data.Name));
+            SetUp<City>((db, searchtext) => (from t in db.Cities
+                                             join s in db.States on t.StateId equals s.StateId into states
+                                             from s in states.DefaultIfEmpty()
+                                             where t.Name.Contains(searchtext)
+                                             orderby t.CityId descending
+                                             select new { t.Name, State = s.Name, Status = t.Status.Name, t.CityId }).ToList());
         }
 
         private void CityForm_Load(object sender, EventArgs e)
@@ -20,20 +24,6 @@ namespace JaltaTec
             using (DataBaseEntities dbEFDataBase = new DataBaseEntities())
             {
                 comState.DataSource = dbEFDataBase.States.OrderBy(c => c.Name).ToList();
-            }
-        }
-
-        private void LoadEntityList()
-        {
-            string searchtext = txtSearch.Text.Trim();
-            using (DataBaseEntities dbEFDataBase = new DataBaseEntities())
-            {
-                HelperMasterForms.ShowList(this, (from t in dbEFDataBase.Cities
-                                                  join s in dbEFDataBase.States on t.StateId equals s.StateId into states
-                                                  from s in states.DefaultIfEmpty()
-                                                  where t.Name.Contains(searchtext)
-                                                  orderby t.CityId descending
-                                                  select new { t.Name, State = s.Name, Status = t.Status.Name, t.CityId }).ToList());
             }
         }
     }

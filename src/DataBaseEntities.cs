@@ -28,7 +28,6 @@ namespace JaltaTec
 
         public virtual DbSet<Account> Accounts { get; set; }
         public virtual DbSet<AccountType> AccountTypes { get; set; }
-        public virtual DbSet<BillPrint> BillPrints { get; set; }
         public virtual DbSet<Brand> Brands { get; set; }
         public virtual DbSet<Category> Categories { get; set; }
         public virtual DbSet<City> Cities { get; set; }
@@ -40,14 +39,12 @@ namespace JaltaTec
         public virtual DbSet<DiscountTransaction> DiscountTransactions { get; set; }
         public virtual DbSet<Employee> Employees { get; set; }
         public virtual DbSet<EmployeeRole> EmployeeRoles { get; set; }
-        public virtual DbSet<EmployeeStore> EmployeeStores { get; set; }
         public virtual DbSet<GoodsReceiptMain> GoodsReceiptMains { get; set; }
         public virtual DbSet<GoodsReceiptTransaction> GoodsReceiptTransactions { get; set; }
         public virtual DbSet<GoodsReturnMain> GoodsReturnMains { get; set; }
         public virtual DbSet<GoodsReturnTransaction> GoodsReturnTransactions { get; set; }
         public virtual DbSet<Ledger> Ledgers { get; set; }
         public virtual DbSet<ListItem> ListItems { get; set; }
-        public virtual DbSet<Menu> Menus { get; set; }
         public virtual DbSet<Payment> Payments { get; set; }
         public virtual DbSet<PaymentMode> PaymentModes { get; set; }
         public virtual DbSet<PaymentReason> PaymentReasons { get; set; }
@@ -60,8 +57,6 @@ namespace JaltaTec
         public virtual DbSet<SalesMain> SalesMains { get; set; }
         public virtual DbSet<SalesPaymentMode> SalesPaymentModes { get; set; }
         public virtual DbSet<SalesTransaction> SalesTransactions { get; set; }
-        public virtual DbSet<SellingPricePolicy> SellingPricePolicies { get; set; }
-        public virtual DbSet<Setting> Settings { get; set; }
         public virtual DbSet<State> States { get; set; }
         public virtual DbSet<Status> Status { get; set; }
         public virtual DbSet<StockAdjustment> StockAdjustments { get; set; }

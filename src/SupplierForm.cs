@@ -1,19 +1,19 @@
 using System;
 using System.Linq;
-using MetroFramework.Forms;
 
 namespace JaltaTec
 {
     /// <summary>
     /// The suppliers: the list, and a supplier's code and name (each one active supplier's), address, city,
-    /// contact details and status (see HelperMasterForms).
+    /// contact details and status (see MasterForm).
     /// </summary>
-    public partial class SupplierForm : MetroForm
+    public partial class SupplierForm : MasterForm
     {
         public SupplierForm()
         {
             InitializeComponent();
-            HelperMasterForms.SetUp<Supplier>(this, dataBindingSource, LoadEntityList, ValidData);
+            SetUp<Supplier>((db, searchtext) => db.Suppliers.Where(t => t.Name.Contains(searchtext) || t.Code.Contains(searchtext)).OrderByDescending(t => t.SuplierId)
+                .Select(t => new { t.Name, t.Code, City = t.City.Name, Status = t.Status.Name, t.SuplierId }).ToList(), ValidData);
         }
 
         private void SupplierForm_Load(object sender, EventArgs e)
@@ -24,21 +24,10 @@ namespace JaltaTec
             }
         }
 
-        private void LoadEntityList()
-        {
-            string searchtext = txtSearch.Text.Trim();
-            using (DataBaseEntities dbEFDataBase = new DataBaseEntities())
-            {
-                HelperMasterForms.ShowList(this, dbEFDataBase.Suppliers.Where(t => t.Name.Contains(searchtext) || t.Code.Contains(searchtext)).OrderByDescending(t => t.SuplierId)
-                    .Select(t => new { t.Name, t.Code, City = t.City.Name, Status = t.Status.Name, t.SuplierId }).ToList());
-            }
-        }
-
         private bool ValidData(Supplier data)
         {
-            if (!HelperMasterForms.NameGiven(this, data.Name)
-                || !HelperMasterForms.Check(HelperFunctions.CheckSupplierCode(data.Code, data.SuplierId) == 0, string.Format("Supplier code {0} already exists for another supplier.", data.Code), CodeMetroTextBox)
-                || !HelperMasterForms.Check(HelperFunctions.CheckSupplierName(data.Name, data.SuplierId) == 0, string.Format("Supplier name {0} already exists for another supplier.", data.Name), NameMetroTextBox))
+            if (!Check(HelperFunctions.CheckSupplierCode(data.Code, data.SuplierId) == 0, string.Format("Supplier code {0} already exists for another supplier.", data.Code), CodeMetroTextBox)
+                || !Check(HelperFunctions.CheckSupplierName(data.Name, data.SuplierId) == 0, string.Format("Supplier name {0} already exists for another supplier.", data.Name), NameMetroTextBox))
                 return false;
 
             if (data.SuplierId == 0)

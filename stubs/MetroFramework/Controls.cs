@@ -1,5 +1,6 @@
 // Stand-in for MetroFramework's controls: each derives from the matching WinForms control and adds the Metro
-// properties the code sets. They only change looks in the real library, so here they are just stored.
+// properties the code sets. They only change looks in the real library, so here they are just stored. Where Mono's
+// control differs from .NET's in what the screens rely on, the stand-in behaves as .NET's (each place says so).
 using System;
 using System.Collections;
 using System.ComponentModel;

@@ -1,4 +1,5 @@
-// Stand-in for MetroFramework's MetroForm: a plain Form with the Metro properties the code sets.
+// Stand-in for MetroFramework's MetroForm: a plain Form with the Metro properties the code sets. Where Mono's data
+// binding differs from .NET's in what the screens rely on, the form makes it behave as .NET's (see OnLoad).
 using System;
 using System.ComponentModel;
 using System.Reflection;

@@ -1,6 +1,6 @@
 namespace JaltaTec
 {
-    partial class RoleForm
+    partial class MasterForm
     {
         /// <summary>
         /// Required designer variable.
@@ -166,14 +166,8 @@ namespace JaltaTec
             this.DeActivateMetroCheckBox.Text = "De Activate";
             this.DeActivateMetroCheckBox.UseSelectable = true;
             // 
-            // dataBindingSource
+            // MasterForm
             // 
-            this.dataBindingSource.DataSource = typeof(JaltaTec.Role);
-            // 
-            // RoleForm
-            // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BorderStyle = MetroFramework.Forms.MetroFormBorderStyle.FixedSingle;
             this.ClientSize = new System.Drawing.Size(980, 530);
             this.Controls.Add(this.txtSearch);
@@ -187,8 +181,7 @@ namespace JaltaTec
             this.Controls.Add(this.metroLabel1);
             this.Controls.Add(this.NameMetroTextBox);
             this.Controls.Add(this.DeActivateMetroCheckBox);
-            this.Name = "RoleForm";
-            this.Text = "Role";
+            this.Name = "MasterForm";
             this.CountMetroPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ListmetroGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataBindingSource)).EndInit();
@@ -209,9 +202,9 @@ namespace JaltaTec
         private MetroFramework.Controls.MetroButton btnEdit;
         private MetroFramework.Controls.MetroButton btnSave;
         private MetroFramework.Controls.MetroButton btnCancel;
-        private MetroFramework.Controls.MetroLabel metroLabel1;
-        private MetroFramework.Controls.MetroTextBox NameMetroTextBox;
-        private MetroFramework.Controls.MetroCheckBox DeActivateMetroCheckBox;
-        private System.Windows.Forms.BindingSource dataBindingSource;
+        protected MetroFramework.Controls.MetroLabel metroLabel1;
+        protected MetroFramework.Controls.MetroTextBox NameMetroTextBox;
+        protected MetroFramework.Controls.MetroCheckBox DeActivateMetroCheckBox;
+        protected System.Windows.Forms.BindingSource dataBindingSource;
     }
 }
