@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
-# Stops the SQL Server stand-in and MariaDB that scripts/db-up.sh started.
+# Stops the SQL Server stand-in and MariaDB that scripts/db-up.sh started (`db-down.sh test`: the tests' own).
 REPO="$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)"
-DATA="$REPO/.data"
+DATA="$REPO/.data${1:+/$1}"
 for name in sqlserver mariadb; do
     pidfile="$DATA/$name.pid"
     [ -f "$pidfile" ] || continue

@@ -614,6 +614,11 @@ namespace JaltaTec
             }
         }
 
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            LoadProductList();
+        }
+
         private void AddProductsGroupBox_Enter(object sender, EventArgs e)
         {
 

@@ -64,15 +64,28 @@ namespace MetroFramework.Controls
 
     public class MetroDateTime : DateTimePicker
     {
+        private bool changed;
+
         // A record's empty date (null through a Value binding) leaves the picker as it is: .NET's binding swallows
-        // the picker's out-of-range error, Mono's throws it.
+        // the picker's out-of-range error, Mono's throws it. As .NET's, the binding then keeps the picker's change
+        // (by the person or the screen) since it last showed a record's date, and hands it on to the record.
         public new DateTime Value
         {
             get { return base.Value; }
             set
             {
+                bool showing = MetroFramework.Forms.MetroForm.Showing();
                 if (value >= MinDate && value <= MaxDate)
+                {
                     base.Value = value;
+                    if (showing)
+                        changed = false;
+                }
+                else if (showing && changed)
+                {
+                    foreach (Binding binding in DataBindings)
+                        binding.WriteValue();
+                }
             }
         }
 
@@ -80,6 +93,8 @@ namespace MetroFramework.Controls
         // binding takes the picked date.
         protected override void OnValueChanged(EventArgs eventargs)
         {
+            if (!MetroFramework.Forms.MetroForm.Showing())
+                changed = true;
             base.OnValueChanged(eventargs);
             OnTextChanged(eventargs);
         }

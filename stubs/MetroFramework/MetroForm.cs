@@ -2,6 +2,8 @@
 // binding differs from .NET's in what the screens rely on, the form makes it behave as .NET's (see OnLoad).
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -38,24 +40,36 @@ namespace MetroFramework.Forms
                 if (source != null)
                     BehaveAsDotNet(source);
             }
-            HandOnTyping(this);
+            HandOnChanges(this);
             base.OnLoad(e);
         }
 
-        // .NET's BindingSource.EndEdit takes what was typed into the bound text boxes into the record, and the screens
-        // read the record right after it; Mono's does not. So what a person types is handed on to the record at once.
-        private static void HandOnTyping(Control parent)
+        // .NET's BindingSource.EndEdit takes into the record every bound value that changed since the record was shown,
+        // whether a person or the screen's own code changed it, and the screens read the record right after it; Mono's
+        // does not. So each change of a bound property (Text, Checked, Value, SelectedValue, SelectedItem) is handed on
+        // to the record at once, but for the binding's own showing of the record. An empty value goes to the record as
+        // null, as .NET's does for a nullable property (Mono's fails, and an empty combo box then keeps the focus).
+        private static void HandOnChanges(Control parent)
         {
             foreach (Control control in parent.Controls)
             {
                 foreach (Binding binding in control.DataBindings)
                 {
-                    Binding typed = binding;
-                    if (typed.PropertyName == "Text" && control is TextBoxBase)
-                        control.TextChanged += (s, a) => { if (((Control)s).Focused) typed.WriteValue(); };
+                    Binding changed = binding;
+                    binding.DataSourceNullValue = null;
+                    string eventName = binding.PropertyName == "SelectedItem" ? "SelectedIndexChanged" : binding.PropertyName + "Changed";
+                    EventDescriptor changedEvent = TypeDescriptor.GetEvents(control).Find(eventName, false);
+                    if (changedEvent != null)
+                        changedEvent.AddEventHandler(control, new EventHandler((s, a) => { if (!Showing()) changed.WriteValue(); }));
                 }
-                HandOnTyping(control);
+                HandOnChanges(control);
             }
+        }
+
+        // Whether a binding is showing its record's value in its control now (Binding.PushData is running).
+        internal static bool Showing()
+        {
+            return new StackTrace().GetFrames().Any(f => f.GetMethod() != null && f.GetMethod().DeclaringType == typeof(Binding) && f.GetMethod().Name == "PushData");
         }
 
         private static void BehaveAsDotNet(BindingSource source)

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using MetroFramework.Controls;
 using Xunit;
@@ -257,6 +258,12 @@ namespace JaltaTec.Tests
             to.Value = new DateTime(2026, 12, 31);
             to.DataBindings[0].WriteValue();
 
+            // the product list is searched by name or code
+            Click(form, "AddProductsMetroButton");
+            Ui.Field<MetroTextBox>(form, "txtSearch").Text = milk.Code;
+            Click(form, "btnSearch");
+            Assert.Equal(new[] { milk.Code }, Ui.Field<MetroGrid>(form, "ListProductMetroGrid").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Code"].Value));
+
             // a line whose code is no product is refused
             var grid = Ui.Field<MetroGrid>(form, "EditmetroGrid");
             Assert.Equal(new[] { "Product not found. Please use product search to find the products." }, Ui.Messages(() => EditCell(grid, 0, "Code", "X" + code), "Yes"));
@@ -369,13 +376,16 @@ namespace JaltaTec.Tests
             Assert.Equal(new[] { "PURCHASE: GOODS RECEIPT" }, RibbonAfterSignIn(name));
         }
 
-        static void FillNewProduct(ProductForm form, string code, string name, int categoryId, int unitId)
+        static void FillNewProduct(ProductForm form, string code, string name)
         {
             Click(form, "btnNew");
             Type(form, "CodeMetroTextBox", code);
             Type(form, "nameTextBox", name);
-            Ui.Field<MetroComboBox>(form, "comCategory").SelectedValue = categoryId;
-            Ui.Field<MetroComboBox>(form, "comUnit").SelectedValue = unitId;
+            using (var db = new DataBaseEntities())
+            {
+                Ui.Field<MetroComboBox>(form, "comCategory").SelectedValue = db.Categories.First().CategoryId;
+                Ui.Field<MetroComboBox>(form, "comUnit").SelectedValue = db.Units.First().UnitId;
+            }
             Type(form, "UnitsPerQuantityMetroTextBox", "1");
             Type(form, "CostPricemetroTextBox", "40");
             Type(form, "SellingPriceMetroTextBox", "45");
@@ -383,25 +393,34 @@ namespace JaltaTec.Tests
         }
 
         [Fact]
+        public void ProductTickedForRePackIsOfferedAsBulkAndKeepsTheLongNameItWasGiven()
+        {
+            var form = Ui.Show<ProductForm>();
+            string code = Ui.Unique("P");
+            FillNewProduct(form, code, code + " BULK DAL");
+            // leaving the name box fills the long name: set by the screen, not typed, as is the tick
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Ui.Field<MetroTextBox>(form, "nameTextBox"), new object[] { EventArgs.Empty });
+            Ui.Field<MetroCheckBox>(form, "AllowRepackMetroCheckBox").Checked = true;
+            Assert.Equal(new[] { "Product Saved successfully. Stock updated." }, Ui.Messages(() => Click(form, "btnSave"), "Yes"));
+            using (var db = new DataBaseEntities())
+                Assert.Equal(code + " BULK DAL", db.Products.Single(p => p.Code == code).LongName);
+            var repack = Ui.Show<RePack>();
+            Assert.Contains(Ui.Field<MetroComboBox>(repack, "comBulkMetroComboBox").Items.Cast<Product>(), p => p.Code == code);
+        }
+
+        [Fact]
         public void ProductIsAddedEditedListedAndItsCodeKeptUnique()
         {
-            int categoryId, unitId;
-            using (var db = new DataBaseEntities())
-            {
-                categoryId = db.Categories.First().CategoryId;
-                unitId = db.Units.First().UnitId;
-            }
-            var form = new ProductForm();
-            Ui.Show(form);
+            var form = Ui.Show<ProductForm>();
 
             string code = Ui.Unique("P");
-            FillNewProduct(form, code + "A", code + " RICE", categoryId, unitId);
+            FillNewProduct(form, code + "A", code + " RICE");
             Assert.Equal(new[] { "Product Saved successfully. Stock updated." }, Ui.Messages(() => Click(form, "btnSave"), "Yes"));
-            FillNewProduct(form, code + "B", code + " DAL", categoryId, unitId);
+            FillNewProduct(form, code + "B", code + " DAL");
             Assert.Equal(new[] { "Product Saved successfully. Stock updated." }, Ui.Messages(() => Click(form, "btnSave"), "Yes"));
 
             // the same code again is refused, and so is the same name
-            FillNewProduct(form, code + "A", code + " SUGAR", categoryId, unitId);
+            FillNewProduct(form, code + "A", code + " SUGAR");
             Assert.Equal(new[] { "Product code " + code + "A already exists for another product." }, Ui.Messages(() => Click(form, "btnSave"), "Yes"));
             Type(form, "CodeMetroTextBox", code + "C");
             Type(form, "nameTextBox", code + " DAL");
