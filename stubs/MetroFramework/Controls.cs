@@ -103,13 +103,25 @@ namespace MetroFramework.Controls
     public class MetroGrid : DataGridView
     {
         // Where Mono's DataGridView differs from .NET's in what the screens use, the grid behaves as .NET's: a
-        // bound text cell shows and takes its own property (by name) and converts a string it is given to that
-        // property's type, and removing or clearing the rows of a bound grid removes the items from its list.
+        // bound cell shows and takes its own property (by name) and converts what it is given to that property's
+        // type, a combo box cell takes its column's list, and removing or clearing the rows of a bound grid ends the
+        // edit and removes the items from its list.
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
         {
             var column = e.Column as DataGridViewTextBoxColumn;
             if (column != null && column.CellTemplate != null && column.CellTemplate.GetType() == typeof(DataGridViewTextBoxCell))
                 column.CellTemplate = new MetroGridTextBoxCell();
+            var comboColumn = e.Column as DataGridViewComboBoxColumn;
+            if (comboColumn != null && comboColumn.CellTemplate != null && comboColumn.CellTemplate.GetType() == typeof(DataGridViewComboBoxCell))
+            {
+                var template = (DataGridViewComboBoxCell)comboColumn.CellTemplate;
+                comboColumn.CellTemplate = new MetroGridComboBoxCell
+                {
+                    DataSource = template.DataSource,
+                    DisplayMember = template.DisplayMember,
+                    ValueMember = template.ValueMember
+                };
+            }
             base.OnColumnAdded(e);
         }
 
@@ -124,6 +136,47 @@ namespace MetroFramework.Controls
                 return null;
             var list = ((CurrencyManager)BindingContext[DataSource, DataMember]).List as IBindingList;
             return list != null && list.AllowRemove ? list : null;
+        }
+
+        // The cell's property of its row's item, by its column's DataPropertyName.
+        private static PropertyDescriptor BoundProperty(DataGridViewCell cell, int rowIndex, out object item)
+        {
+            item = null;
+            DataGridView grid = cell.DataGridView;
+            if (grid == null || grid.DataSource == null || rowIndex < 0 || rowIndex >= grid.Rows.Count
+                || cell.OwningColumn == null || string.IsNullOrEmpty(cell.OwningColumn.DataPropertyName))
+                return null;
+            item = grid.Rows[rowIndex].DataBoundItem;
+            return item == null ? null : TypeDescriptor.GetProperties(item).Find(cell.OwningColumn.DataPropertyName, true);
+        }
+
+        private static bool TryGetBoundValue(DataGridViewCell cell, int rowIndex, out object value)
+        {
+            object item;
+            PropertyDescriptor property = BoundProperty(cell, rowIndex, out item);
+            value = property == null ? null : property.GetValue(item);
+            return property != null;
+        }
+
+        // Writes the value to the cell's property, converted to the property's type; false where the cell is not bound.
+        private static bool TrySetBoundValue(DataGridViewCell cell, int rowIndex, object value)
+        {
+            object item;
+            PropertyDescriptor property = BoundProperty(cell, rowIndex, out item);
+            if (property == null)
+                return false;
+            if (value != null && !property.PropertyType.IsInstanceOfType(value))
+            {
+                TypeConverter converter = TypeDescriptor.GetConverter(property.PropertyType);
+                if (converter.CanConvertFrom(value.GetType()))
+                    value = converter.ConvertFrom(value);
+                else
+                    value = Convert.ChangeType(value, Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType);
+            }
+            property.SetValue(item, value);
+            cell.DataGridView.InvalidateCell(cell.ColumnIndex, rowIndex);
+            ((MetroGrid)cell.DataGridView).OnCellValueChanged(new DataGridViewCellEventArgs(cell.ColumnIndex, rowIndex));
+            return true;
         }
 
         private class MetroGridRowCollection : DataGridViewRowCollection
@@ -141,8 +194,7 @@ namespace MetroFramework.Controls
                 IList list = FromWinForms(new StackFrame(1)) ? null : grid.BoundList();
                 if (list != null)
                 {
-                    // (Mono's grid fails leaving a current cell whose row went with the list)
-                    grid.CurrentCell = null;
+                    LeaveCurrentCell();
                     list.Clear();
                 }
                 else
@@ -155,11 +207,20 @@ namespace MetroFramework.Controls
                 if (list != null && index < list.Count)
                 {
                     if (grid.CurrentCell != null && grid.CurrentCell.RowIndex >= index)
-                        grid.CurrentCell = null;
+                        LeaveCurrentCell();
                     list.RemoveAt(index);
                 }
                 else
                     base.RemoveAt(index);
+            }
+
+            // Mono's grid fails leaving a current cell whose row went with the list, and keeps a cell whose edit
+            // can't be taken (the edit is then given up).
+            private void LeaveCurrentCell()
+            {
+                if (!grid.EndEdit())
+                    grid.CancelEdit();
+                grid.CurrentCell = null;
             }
 
             private static bool FromWinForms(StackFrame caller)
@@ -170,20 +231,11 @@ namespace MetroFramework.Controls
         }
 
         // Mono's bound cell finds its property by its position among the list's item properties but reads it
-        // from the item's own, so the items of a derived type (EF's proxies) show and take the wrong property.
-        // This cell reads and writes its column's property by name, as .NET's does, and converts what it is given.
+        // from the item's own, so the items of a derived type (EF's proxies) show and take the wrong property, and
+        // typed text is parsed as that property's type. This cell reads, parses and writes its column's property
+        // by name, as .NET's does, and converts what it is given.
         private class MetroGridTextBoxCell : DataGridViewTextBoxCell
         {
-            private PropertyDescriptor BoundProperty(int rowIndex, out object item)
-            {
-                item = null;
-                if (DataGridView == null || DataGridView.DataSource == null || rowIndex < 0 || rowIndex >= DataGridView.Rows.Count
-                    || OwningColumn == null || string.IsNullOrEmpty(OwningColumn.DataPropertyName))
-                    return null;
-                item = DataGridView.Rows[rowIndex].DataBoundItem;
-                return item == null ? null : TypeDescriptor.GetProperties(item).Find(OwningColumn.DataPropertyName, true);
-            }
-
             public override Type ValueType
             {
                 get
@@ -200,31 +252,102 @@ namespace MetroFramework.Controls
                 set { base.ValueType = value; }
             }
 
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                if (valueTypeConverter == null && DataGridView != null && DataGridView.DataSource != null && ValueType != null)
+                    valueTypeConverter = TypeDescriptor.GetConverter(ValueType);
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+
             protected override object GetValue(int rowIndex)
             {
-                object item;
-                PropertyDescriptor property = BoundProperty(rowIndex, out item);
-                return property != null ? property.GetValue(item) : base.GetValue(rowIndex);
+                object value;
+                return TryGetBoundValue(this, rowIndex, out value) ? value : base.GetValue(rowIndex);
             }
 
             protected override bool SetValue(int rowIndex, object value)
             {
-                object item;
-                PropertyDescriptor property = BoundProperty(rowIndex, out item);
-                if (property == null)
-                    return base.SetValue(rowIndex, value);
-                if (value != null && !property.PropertyType.IsInstanceOfType(value))
+                return TrySetBoundValue(this, rowIndex, value) || base.SetValue(rowIndex, value);
+            }
+        }
+
+        // Mono's combo box cell keeps the list it had when its row was made (a list given to the column later does
+        // not reach it), takes the shown text as its value and reads its property by position. As .NET's, this cell
+        // takes its column's list, display and value members whenever they are set, shows the display member of the
+        // item whose value member is the row's value, opens on that item, and writes the chosen item's value to the
+        // row's property (by name).
+        private class MetroGridComboBoxCell : DataGridViewComboBoxCell
+        {
+            private DataGridViewComboBoxCell ColumnTemplate
+            {
+                get { return OwningColumn == null ? null : (DataGridViewComboBoxCell)OwningColumn.CellTemplate; }
+            }
+
+            public override object DataSource
+            {
+                get { return base.DataSource ?? (ColumnTemplate == null ? null : ColumnTemplate.DataSource); }
+                set { base.DataSource = value; }
+            }
+
+            public override string DisplayMember
+            {
+                get { return string.IsNullOrEmpty(base.DisplayMember) && ColumnTemplate != null ? ColumnTemplate.DisplayMember : base.DisplayMember; }
+                set { base.DisplayMember = value; }
+            }
+
+            public override string ValueMember
+            {
+                get { return string.IsNullOrEmpty(base.ValueMember) && ColumnTemplate != null ? ColumnTemplate.ValueMember : base.ValueMember; }
+                set { base.ValueMember = value; }
+            }
+
+            // The member `to` of the list's item whose member `from` holds the value.
+            private object Lookup(object value, string from, string to)
+            {
+                if (value == null || DataSource == null || DataGridView == null || DataGridView.BindingContext == null
+                    || string.IsNullOrEmpty(from) || string.IsNullOrEmpty(to))
+                    return null;
+                foreach (object listItem in ((CurrencyManager)DataGridView.BindingContext[DataSource]).List)
                 {
-                    TypeConverter converter = TypeDescriptor.GetConverter(property.PropertyType);
-                    if (converter.CanConvertFrom(value.GetType()))
-                        value = converter.ConvertFrom(value);
-                    else
-                        value = Convert.ChangeType(value, Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType);
+                    PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(listItem);
+                    if (Convert.ToString(properties[from].GetValue(listItem)) == Convert.ToString(value))
+                        return properties[to].GetValue(listItem);
                 }
-                property.SetValue(item, value);
-                DataGridView.InvalidateCell(ColumnIndex, rowIndex);
-                ((MetroGrid)DataGridView).OnCellValueChanged(new DataGridViewCellEventArgs(ColumnIndex, rowIndex));
-                return true;
+                return null;
+            }
+
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                return base.GetFormattedValue(Lookup(value, ValueMember, DisplayMember) ?? value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
+
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                if (DataSource == null)
+                    return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+                return Lookup(formattedValue, DisplayMember, ValueMember);
+            }
+
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+                var box = (ComboBox)DataGridView.EditingControl;
+                int index = box.FindStringExact(Convert.ToString(initialFormattedValue));
+                box.SelectedIndex = index;
+                // (with a list, Mono's combo box goes to its first item at the first -1: a second gives no choice)
+                if (index == -1)
+                    box.SelectedIndex = -1;
+            }
+
+            protected override object GetValue(int rowIndex)
+            {
+                object value;
+                return TryGetBoundValue(this, rowIndex, out value) ? value : base.GetValue(rowIndex);
+            }
+
+            protected override bool SetValue(int rowIndex, object value)
+            {
+                return TrySetBoundValue(this, rowIndex, value) || base.SetValue(rowIndex, value);
             }
         }
     }

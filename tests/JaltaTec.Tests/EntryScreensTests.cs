@@ -301,14 +301,14 @@ namespace JaltaTec.Tests
             Click(again, "btnEdit");
             Type(again, "DiscountNameMetroTextBox", code + " YEAR END");
             int teaRow = lines2.Rows.Cast<DataGridViewRow>().First(r => ((DiscountTransaction)r.DataBoundItem).Code == tea.Code).Index;
-            EditCell(lines2, teaRow, "DiscountPercent", "15");
+            EditCell(lines2, teaRow, "DiscountPercent", "7.5");
             Assert.Equal(new[] { "Discount Saved successfully. Stock Updated." }, Ui.Messages(() => Click(again, "btnSave"), "Yes"));
             using (var db = new DataBaseEntities())
             {
                 Assert.Equal(code + " YEAR END", db.DiscountMains.Single(m => m.DiscountMainId == id).Name);
                 var lines = db.DiscountTransactions.Where(t => t.DiscountMainId == id).OrderBy(t => t.Code).ToList();
                 Assert.Equal(2, lines.Count);
-                Assert.Equal(15m, lines[0].DiscountPercent);
+                Assert.Equal(7.5m, lines[0].DiscountPercent);
             }
         }
 

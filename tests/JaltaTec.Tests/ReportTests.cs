@@ -566,17 +566,13 @@ namespace JaltaTec.Tests
             Ui.Field<MetroRadioButton>(again, "BankVerifiedMetroRadioButton").Checked = true;
             Assert.Equal(new[] { "Please select the account , as the status is Bank verified." }, Ui.Messages(() => Ui.Field<MetroButton>(again, "SaveMetroButton").PerformClick()));
 
+            // The bank is picked in each row's drop-down, and the cash verified in the bank typed in.
             var grid = Ui.Field<MetroGrid>(again, "EditMetrogrid");
             foreach (DataGridViewRow row in grid.Rows)
             {
-                row.Cells["accountIdDataGridViewTextBoxColumn"].Value = bank.AccountId;
+                Edit(grid, row.Cells["accountIdDataGridViewTextBoxColumn"], box => ((ComboBox)box).SelectedIndex = ((ComboBox)box).FindStringExact(bank.Name));
                 if (row.Cells["nameDataGridViewTextBoxColumn"].Value.ToString() == "CASH")
-                {
-                    grid.CurrentCell = row.Cells["depositedAmountDataGridViewTextBoxColumn"];
-                    grid.BeginEdit(false);
-                    grid.EditingControl.Text = "1650";
-                    grid.EndEdit();
-                }
+                    Edit(grid, row.Cells["depositedAmountDataGridViewTextBoxColumn"], box => box.Text = "1650");
             }
             Assert.Equal(new[] { "Day collection Saved successfully." }, Ui.Messages(() => Ui.Field<MetroButton>(again, "SaveMetroButton").PerformClick()));
             Assert.Equal(new[] { "BANK VERIFIED", "BANK VERIFIED" }, SavedStatuses());
@@ -590,6 +586,14 @@ namespace JaltaTec.Tests
                 Assert.Equal(new[] { 500m, 1650m }, entries.Select(l => l.Amount.Value).OrderBy(a => a));
                 Assert.All(entries, l => Assert.Equal(("Credit", (long?)bank.AccountId), (l.TracsactionType, l.AccountId)));
             }
+        }
+
+        static void Edit(DataGridView grid, DataGridViewCell cell, Action<Control> type)
+        {
+            grid.CurrentCell = cell;
+            grid.BeginEdit(false);
+            type(grid.EditingControl);
+            grid.EndEdit();
         }
 
         List<string> SavedStatuses()
