@@ -48,7 +48,9 @@ namespace MetroFramework.Forms
         // whether a person or the screen's own code changed it, and the screens read the record right after it; Mono's
         // does not. So each change of a bound property (Text, Checked, Value, SelectedValue, SelectedItem) is handed on
         // to the record at once, but for the binding's own showing of the record. An empty value goes to the record as
-        // null, as .NET's does for a nullable property (Mono's fails, and an empty combo box then keeps the focus).
+        // null, as .NET's does for a nullable property (Mono's fails, and an empty combo box then keeps the focus). A
+        // value the property can't take (a label's text for an object) leaves the record as it is: .NET's formatting
+        // binding reports it to BindingComplete, Mono's (which drops formattingEnabled) throws it.
         private static void HandOnChanges(Control parent)
         {
             foreach (Control control in parent.Controls)
@@ -60,9 +62,22 @@ namespace MetroFramework.Forms
                     string eventName = binding.PropertyName == "SelectedItem" ? "SelectedIndexChanged" : binding.PropertyName + "Changed";
                     EventDescriptor changedEvent = TypeDescriptor.GetEvents(control).Find(eventName, false);
                     if (changedEvent != null)
-                        changedEvent.AddEventHandler(control, new EventHandler((s, a) => { if (!Showing()) changed.WriteValue(); }));
+                        changedEvent.AddEventHandler(control, new EventHandler((s, a) => HandOn(changed)));
                 }
                 HandOnChanges(control);
+            }
+        }
+
+        private static void HandOn(Binding binding)
+        {
+            if (Showing())
+                return;
+            try
+            {
+                binding.WriteValue();
+            }
+            catch (Exception)
+            {
             }
         }
 
