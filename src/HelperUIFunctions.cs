@@ -256,6 +256,21 @@ namespace JaltaTec
         }
 
         /// <summary>
+        /// Lists the active accounts in a combo box by name, with none chosen.
+        /// </summary>
+        public static void SetAccountList(ComboBox combo)
+        {
+            int statusid = HelperFunctions.GetStatusId("Active", "Status");
+            using (DataBaseEntities context = new DataBaseEntities())
+            {
+                combo.DataSource = context.Accounts.Where(t => t.StatusId == statusid).OrderBy(t => t.Name).ToList();
+            }
+            combo.DisplayMember = "Name";
+            combo.ValueMember = "AccountId";
+            combo.SelectedIndex = -1;
+        }
+
+        /// <summary>
         /// Read-only, multi-select cell grid with row headers shown for SetRowNumbers.
         /// </summary>
         public static void SetGridStyle(MetroGrid grid)

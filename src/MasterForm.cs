@@ -68,7 +68,6 @@ namespace JaltaTec
                     return;
                 using (DataBaseEntities dbEFDataBase = new DataBaseEntities())
                 {
-                    dbEFDataBase.Configuration.ProxyCreationEnabled = false;
                     T data = dbEFDataBase.Set<T>().Find(ListmetroGrid.CurrentRow.Cells[ListmetroGrid.Columns.Count - 1].Value);
                     if (data != null)
                         view(data);

@@ -20,15 +20,8 @@ namespace JaltaTec
                 using (DataBaseEntities context = new DataBaseEntities())
                 {
                     // Each combo gets its own list, or the two would share one current item.
-                    comFromAccountMetroComboBox.DataSource = context.Accounts.Where(t => t.StatusId == statusid).OrderBy(t => t.Name).ToList();
-                    comFromAccountMetroComboBox.DisplayMember = "Name";
-                    comFromAccountMetroComboBox.ValueMember = "AccountId";
-                    comFromAccountMetroComboBox.SelectedIndex = -1;
-
-                    comToAccountMetroComboBox.DataSource = context.Accounts.Where(t => t.StatusId == statusid).OrderBy(t => t.Name).ToList();
-                    comToAccountMetroComboBox.DisplayMember = "Name";
-                    comToAccountMetroComboBox.ValueMember = "AccountId";
-                    comToAccountMetroComboBox.SelectedIndex = -1;
+                    HelperUIFunctions.SetAccountList(comFromAccountMetroComboBox);
+                    HelperUIFunctions.SetAccountList(comToAccountMetroComboBox);
 
                     comPaymentModeMetroComboBox.DataSource = context.PaymentModes.Where(t => t.StatusId == statusid).OrderBy(t => t.Name).ToList();
                     comPaymentModeMetroComboBox.DisplayMember = "Name";
@@ -126,8 +119,8 @@ namespace JaltaTec
                     context.Payments.Add(payment);
                     context.SaveChanges();
 
-                    context.Ledgers.Add(NewLedger(payment, "Debit", fromaccount.AccountId, statusid));
-                    context.Ledgers.Add(NewLedger(payment, "Credit", toaccount.AccountId, statusid));
+                    context.Ledgers.Add(HelperFunctions.NewLedger("PAYMENT", payment.PaymentId, payment.Name, payment.Amount, "Debit", fromaccount.AccountId, null, payment.Note));
+                    context.Ledgers.Add(HelperFunctions.NewLedger("PAYMENT", payment.PaymentId, payment.Name, payment.Amount, "Credit", toaccount.AccountId, null, payment.Note));
                     context.SaveChanges();
                     txtDocNumber.Text = payment.PaymentId.ToString();
                 }
@@ -140,23 +133,6 @@ namespace JaltaTec
                 string functionname = $" {this.GetType().Name} SaveEntity ";
                 HelperDBAccess.WriteErrorLog($"Function : {functionname} Error : {err.Message} Inner exception : {err.InnerException} StackTrace : {err.StackTrace} Source : {err.Source}");
             }
-        }
-
-        private static Ledger NewLedger(Payment payment, string transactiontype, long accountid, int statusid)
-        {
-            Ledger ledger = new Ledger();
-            ledger.Name = payment.Name;
-            ledger.DocId = payment.PaymentId;
-            ledger.DocType = "PAYMENT";
-            ledger.Amount = payment.Amount;
-            ledger.TracsactionType = transactiontype;
-            ledger.AccountId = accountid;
-            ledger.Note = payment.Note;
-            ledger.StoreId = payment.StoreId;
-            ledger.StatusId = statusid;
-            ledger.CreatedBy = payment.CreatedBy;
-            ledger.CreatedDate = payment.CreatedDate;
-            return ledger;
         }
 
         private void PaymentForm_Load(object sender, EventArgs e)

@@ -528,6 +528,28 @@ namespace JaltaTec
             return userid;
         }
 
+        /// <summary>
+        /// A ledger entry of a document (DocType and DocId) on the account or the supplier it concerns: Active, at the
+        /// store, by the signed-in user, now.
+        /// </summary>
+        public static Ledger NewLedger(string doctype, long docid, string name, decimal? amount, string transactiontype, long? accountid, long? supplierid, string note)
+        {
+            Ledger ledger = new Ledger();
+            ledger.Name = name;
+            ledger.DocId = docid;
+            ledger.DocType = doctype;
+            ledger.Amount = amount;
+            ledger.TracsactionType = transactiontype;
+            ledger.AccountId = accountid;
+            ledger.SuplierId = supplierid;
+            ledger.Note = note;
+            ledger.StoreId = Globals.StoreId;
+            ledger.StatusId = GetStatusId("Active", "Status");
+            ledger.CreatedBy = Globals.UserName;
+            ledger.CreatedDate = DateTime.Now;
+            return ledger;
+        }
+
         public static void SendSMS(string URI)
         {
             WebClient myClient = new WebClient();

@@ -65,8 +65,6 @@ namespace JaltaTec
                 int statusid = HelperFunctions.GetStatusId("Active", "Status");
                 using (DataBaseEntities context = new DataBaseEntities())
                 {
-                    // Plain objects, not EF proxies: Mono's grid reads a proxy's cells by the wrong properties.
-                    context.Configuration.ProxyCreationEnabled = false;
                     dataMainBindingSource.DataSource = context.PurchaseMains.Where(t => t.PurchaseMainId == PurchaseMainIdSelected).First();
                     dataTransactionBindingSource.DataSource = new BindingList<PurchaseTransaction>(context.PurchaseTransactions.Where(
                         t => t.StatusId == statusid && t.PurchaseMainId == PurchaseMainIdSelected).ToList());

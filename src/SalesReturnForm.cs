@@ -68,8 +68,6 @@ namespace JaltaTec
             {
                 using (DataBaseEntities context = new DataBaseEntities())
                 {
-                    // Plain SalesTransaction objects: Mono's grid shows a proxy's columns out of place.
-                    context.Configuration.ProxyCreationEnabled = false;
                     bill = context.SalesMains.Where(t => t.SalesMainId == salesmainid).FirstOrDefault();
                     billLines = context.SalesTransactions.Where(t => t.SalesMainId == salesmainid && t.Quantity > 0).ToList();
                     Customer customer = bill == null || bill.CustomerId == null ? null

@@ -26,12 +26,8 @@ namespace JaltaTec
                     comPaymentModeMetroComboBox.DisplayMember = "Name";
                     comPaymentModeMetroComboBox.ValueMember = "PaymentModeId";
                     comPaymentModeMetroComboBox.SelectedIndex = -1;
-
-                    comAccountMetroComboBox.DataSource = context.Accounts.Where(t => t.StatusId == statusid).OrderBy(t => t.Name).ToList();
-                    comAccountMetroComboBox.DisplayMember = "Name";
-                    comAccountMetroComboBox.ValueMember = "AccountId";
-                    comAccountMetroComboBox.SelectedIndex = -1;
                 }
+                HelperUIFunctions.SetAccountList(comAccountMetroComboBox);
                 PayablesMetroGrid.AutoGenerateColumns = false;
                 HelperUIFunctions.SetGridStyleAllowEdit(PayablesMetroGrid);
                 HelperUIFunctions.SetGridStyle(GoodsReturnedMetroGrid);
@@ -153,8 +149,8 @@ namespace JaltaTec
                         context.SaveChanges();
 
                         string note = $"GRN {payable.GoodsReceiptMainId} Bill {payable.SupplierBillNumber} {NoteMetroTextBox.Text}".Trim();
-                        context.Ledgers.Add(NewLedger(paymentmode, "Debit", account.AccountId, null, note));
-                        context.Ledgers.Add(NewLedger(paymentmode, "Credit", null, SupplierIdSelected, note));
+                        context.Ledgers.Add(HelperFunctions.NewLedger("SUPPLIER PAYMENT", paymentmode.SupplierPaymentModeId, "SUPPLIER PAYMENT", paymentmode.Amount, "Debit", account.AccountId, null, note));
+                        context.Ledgers.Add(HelperFunctions.NewLedger("SUPPLIER PAYMENT", paymentmode.SupplierPaymentModeId, "SUPPLIER PAYMENT", paymentmode.Amount, "Credit", null, SupplierIdSelected, note));
                         context.SaveChanges();
                     }
                 }
@@ -168,24 +164,6 @@ namespace JaltaTec
                 string functionname = $" {this.GetType().Name} SaveEntity ";
                 HelperDBAccess.WriteErrorLog($"Function : {functionname} Error : {err.Message} Inner exception : {err.InnerException} StackTrace : {err.StackTrace} Source : {err.Source}");
             }
-        }
-
-        private static Ledger NewLedger(SupplierPaymentMode paymentmode, string transactiontype, long? accountid, long? supplierid, string note)
-        {
-            Ledger ledger = new Ledger();
-            ledger.Name = "SUPPLIER PAYMENT";
-            ledger.DocId = paymentmode.SupplierPaymentModeId;
-            ledger.DocType = "SUPPLIER PAYMENT";
-            ledger.Amount = paymentmode.Amount;
-            ledger.TracsactionType = transactiontype;
-            ledger.AccountId = accountid;
-            ledger.SuplierId = supplierid;
-            ledger.Note = note;
-            ledger.StoreId = paymentmode.StoreId;
-            ledger.StatusId = paymentmode.StatusId;
-            ledger.CreatedBy = paymentmode.CreatedBy;
-            ledger.CreatedDate = paymentmode.CreatedDate;
-            return ledger;
         }
 
         private void SupplierPaymentForm_Load(object sender, EventArgs e)

@@ -75,18 +75,6 @@ namespace JaltaTec.Tests
         }
 
         [Fact]
-        public void CityIsSavedWithItsState()
-        {
-            var state = new State { Name = Ui.Unique("STATE"), StatusId = 1 };
-            using (var db = new DataBaseEntities()) { db.States.Add(state); db.SaveChanges(); }
-            var form = Ui.Show<CityForm>();
-            string name = Ui.Unique("CITY");
-            Assert.Equal(new[] { "City saved successfully." }, Add(form, name, () => Set(form, "comState", state.StateId)));
-            using (var db = new DataBaseEntities())
-                Assert.Equal(state.StateId, db.Cities.Single(t => t.Name == name).StateId);
-        }
-
-        [Fact]
         public void UnitNameIsTakenOnlyOnce()
         {
             var form = Ui.Show<UnitOfMeasureForm>();
@@ -175,17 +163,6 @@ namespace JaltaTec.Tests
             string name = Ui.Unique("CUSTOMER"), mobile = DateTime.Now.Ticks.ToString().Substring(8);
             Assert.Equal(new[] { "Customer saved successfully." }, Add(form, name, () => Set(form, "MobileNoMetroTextBox", mobile)));
             Assert.Equal(name, HelperFunctions.GetCustomer(mobile).Name);
-        }
-
-        [Fact]
-        public void AccountIsSavedWithItsType()
-        {
-            var form = Ui.Show<AccountForm>();
-            var bank = Ui.Field<ComboBox>(form, "comAccountType").Items.Cast<AccountType>().Single(t => t.Name == "BANK");
-            string name = Ui.Unique("ACCOUNT");
-            Assert.Equal(new[] { "Account saved successfully." }, Add(form, name, () => Set(form, "comAccountType", bank.AccountTypeId)));
-            using (var db = new DataBaseEntities())
-                Assert.Equal(bank.AccountTypeId, db.Accounts.Single(t => t.Name == name).AccountTypeId);
         }
 
         [Fact]

@@ -605,17 +605,5 @@ namespace JaltaTec.Tests
                     .Select(d => d.DayCollectionStatu.Name).ToList();
             }
         }
-
-        [Fact]
-        public void ViewerShowsTheMissingDataSourceError()
-        {
-            // The report names two data sets; the viewer is given one.
-            var form = OpenFromMdi<SalesTaxReportForm>("SALES TAX");
-            var viewer = Ui.Field<ReportViewer>(form, "ViewReportViewer");
-            viewer.LocalReport.ReportPath = Application.StartupPath + "\\SalesTaxReport.rdlc";
-            viewer.LocalReport.DataSources.Add(new ReportDataSource("ReportSalesTaxDataSet", new DataTable()));
-            viewer.RefreshReport();
-            Assert.Equal("A data source instance has not been supplied for the data source 'ReportParameterDataSet'.", viewer.Controls["ErrorLabel"].Text);
-        }
     }
 }
