@@ -109,7 +109,6 @@ namespace JaltaTec
                 {
                     if (c is TextBox)
                         c.Text = c.Text.Trim();
-                    WriteValues(c);
                 }
                 dataBindingSource.EndEdit();
                 T data = (T)dataBindingSource.Current;
@@ -190,25 +189,6 @@ namespace JaltaTec
                 control.Focus();
             }
             return ok;
-        }
-
-        /// <summary>
-        /// Puts the control's values into the record, as .NET's EndEdit does itself (Mono's does not). A value
-        /// the record can't take (no choice in a combo, a text that is no number) leaves the record's value, as
-        /// .NET's binding does.
-        /// </summary>
-        private static void WriteValues(Control control)
-        {
-            foreach (Binding binding in control.DataBindings)
-            {
-                try
-                {
-                    binding.WriteValue();
-                }
-                catch (Exception)
-                {
-                }
-            }
         }
 
         private void Try(string function, Action step)

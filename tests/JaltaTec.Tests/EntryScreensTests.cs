@@ -28,13 +28,10 @@ namespace JaltaTec.Tests
             Globals.FOODANDBEVERAGESCategoryName = "FOOD AND BEVERAGES";
         }
 
-        /// <summary>Types into a bound box and leaves it, as a person does: the text reaches the record.</summary>
+        /// <summary>Types into a bound box, as a person does: the text reaches the record.</summary>
         static void Type(Form form, string name, string text)
         {
-            var box = Ui.Field<Control>(form, name);
-            box.Text = text;
-            foreach (Binding b in box.DataBindings)
-                b.WriteValue();
+            Ui.Field<Control>(form, name).Text = text;
         }
 
         static void Click(Form form, string name)
@@ -198,8 +195,6 @@ namespace JaltaTec.Tests
             PickSupplier(form, code + " AGENCIES");
             var reason = Ui.Field<MetroComboBox>(form, "comReasonMetroComboBox");
             reason.SelectedValue = reasonId;
-            foreach (Binding b in reason.DataBindings)
-                b.WriteValue();
             Type(form, "metroTextBox17", "BROKEN PACKS");
 
             // a code that is no product is refused
@@ -253,10 +248,8 @@ namespace JaltaTec.Tests
             Type(form, "metroTextBox17", "TEN PERCENT ON TEA, MILK 2+1");
             var from = Ui.Field<MetroDateTime>(form, "FromDateMetroDateTime");
             from.Value = new DateTime(2026, 12, 1);
-            from.DataBindings[0].WriteValue();
             var to = Ui.Field<MetroDateTime>(form, "ToDateMetroDateTime");
             to.Value = new DateTime(2026, 12, 31);
-            to.DataBindings[0].WriteValue();
 
             // the product list is searched by name or code
             Click(form, "AddProductsMetroButton");
