@@ -153,7 +153,7 @@ namespace JaltaTec
             {
                 WriteErrorLog(string.Format("Error Function Helperfunctions GetDataSet: {0}{1}", ex.ToString(), ex.StackTrace.ToString()));
             }
-            return ds.Tables[0];
+            return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable(tablename);
         }
 
         public static DataTable GetDataTableFromReader(string SQLQuery, string tablename)
@@ -267,7 +267,11 @@ namespace JaltaTec
                     sqlCmd.CommandType = CommandType.Text;
                     sqlCmd.Connection = sqlConnection;
                     sqlCmd.CommandText = SQLQuery;
-                    result = Convert.ToUInt64(sqlCmd.ExecuteScalar());
+                    object sqlResult = sqlCmd.ExecuteScalar();
+                    if (sqlResult != DBNull.Value)
+                    {
+                        result = Convert.ToUInt64(sqlResult);
+                    }
                 }
             }
             return result;
@@ -285,7 +289,11 @@ namespace JaltaTec
                     sqlCmd.CommandType = CommandType.Text;
                     sqlCmd.Connection = sqlConnection;
                     sqlCmd.CommandText = SQLQuery;
-                    result = Convert.ToInt64(sqlCmd.ExecuteScalar());
+                    object sqlResult = sqlCmd.ExecuteScalar();
+                    if (sqlResult != DBNull.Value)
+                    {
+                        result = Convert.ToInt64(sqlResult);
+                    }
                 }
             }
             return result;
@@ -326,7 +334,11 @@ namespace JaltaTec
                     sqlCmd.CommandType = CommandType.Text;
                     sqlCmd.Connection = sqlConnection;
                     sqlCmd.CommandText = SQLQuery;
-                    result = Convert.ToInt16(sqlCmd.ExecuteScalar());
+                    object sqlResult = sqlCmd.ExecuteScalar();
+                    if (sqlResult != DBNull.Value)
+                    {
+                        result = Convert.ToInt16(sqlResult);
+                    }
                 }
             }
             return result;

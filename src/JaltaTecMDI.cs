@@ -450,7 +450,7 @@ namespace JaltaTec
 
         /// <summary>
         /// Draws a menu item in large italic text with an ellipse around it, sized to the measured
-        /// text. The font and pen are created on every draw and not disposed.
+        /// text. The font and pen are created on every draw and disposed after it.
         /// </summary>
         private void DrawCustomMenuItem(object sender, DrawItemEventArgs e)
         {
@@ -458,11 +458,14 @@ namespace JaltaTec
             Brush b = System.Drawing.Brushes.DarkMagenta;
             // A font size of 20 in points, so the ellipse grows with the text: text measuring 120
             // by 30 gives a 120 by 30 ellipse at the item's top-left corner.
-            Font font = new System.Drawing.Font("Garamond",
-            20,System.Drawing.FontStyle.Italic,System.Drawing.GraphicsUnit.Point);
-            SizeF sizet = e.Graphics.MeasureString(item.Text, font);
-            e.Graphics.DrawString(item.Text, font , b, e.Bounds.X, e.Bounds.Y);
-            e.Graphics.DrawEllipse(new Pen(Color.Black, 2), new Rectangle(e.Bounds.X, e.Bounds.Y,(int)sizet.Width,(int)sizet.Height));
+            using (Font font = new System.Drawing.Font("Garamond",
+            20,System.Drawing.FontStyle.Italic,System.Drawing.GraphicsUnit.Point))
+            using (Pen pen = new Pen(Color.Black, 2))
+            {
+                SizeF sizet = e.Graphics.MeasureString(item.Text, font);
+                e.Graphics.DrawString(item.Text, font , b, e.Bounds.X, e.Bounds.Y);
+                e.Graphics.DrawEllipse(pen, new Rectangle(e.Bounds.X, e.Bounds.Y,(int)sizet.Width,(int)sizet.Height));
+            }
         }
         
     }

@@ -33,9 +33,8 @@ namespace JaltaTec
         {
             if (ValidData())
             {
-                SaveEntity();
-
-                SetButtons(3);
+                if (SaveEntity())
+                    SetButtons(3);
             }
 
 
@@ -209,14 +208,14 @@ namespace JaltaTec
             }
         }
 
-        private void SaveEntity()
+        private bool SaveEntity()
         {
             try
             {
                 dataBindingSource.EndEdit();
                 Product dataentity = (Product)dataBindingSource.Current;
                 if (dataentity == null)
-                    return;
+                    return false;
 
                 dataentity.StatusId = HelperFunctions.GetStatusId("Active", "Status");
                 dataentity.StoreId = Globals.StoreId;
@@ -276,7 +275,8 @@ namespace JaltaTec
 
                 using (DataBaseEntities dbEFDataBase = new DataBaseEntities())
                 {
-                    if (dataentity.ProductId > 0)
+                    // A new product whose insert failed keeps the id it was given, and is added again under a new one.
+                    if (dataentity.ProductId > 0 && dbEFDataBase.Products.Any(a => a.ProductId == dataentity.ProductId))
                     {
                         dataentity.ModifiedBy = Globals.UserName;
                         dataentity.ModifiedDate = DateTime.Now;
@@ -307,13 +307,15 @@ namespace JaltaTec
                 SetProductReadOnly(true);
 
                 SetButtons(3);
+                return true;
             }
             catch (Exception e2)
             {
                 var methodName = "ProductForm SaveEntity";
                 HelperDBAccess.WriteErrorLog(string.Format("Function : {0} " + "Error : {1} " + "Inner exception : {2} " + "StackTrace : {3} " + "Source : {4}"
                     , methodName, e2.Message, e2.InnerException, e2.StackTrace, e2.Source));
-
+                MessageBox.Show(string.Format("Product not saved. {0}", e2.Message), "Message");
+                return false;
             }
         }
         private bool ValidData()
@@ -980,6 +982,7 @@ namespace JaltaTec
             if (disposing && (components != null))
             {
                 components.Dispose();
+                dbEFDataBase.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -13,6 +13,9 @@ namespace JaltaTec
             string printername = String.Empty;
             printername = HelperDBAccess.GetDBValue(string.Format("Select Value from Setting Where Name = 'BARCODEPRINTERNAME'"));
 
+            // A double quote inside a printed text is written as \["], so that it does not end the text.
+            productname = (productname ?? String.Empty).Replace("\"", "\\[\"]");
+
             short NumberOfTimes = Convert.ToInt16(Math.Ceiling(noofcopies / 3M));
 
             for (int i = 1; i <= NumberOfTimes; i++)
@@ -191,7 +194,9 @@ namespace JaltaTec
 
                 using (DataBaseEntities dbcontext = new DataBaseEntities())
                 {
-                    Unitname = dbcontext.Units.Where(t => t.StatusId == statusid && t.UnitId == unitId).Select(t => new { t.Name }).First().Name;
+                    var chkunit = dbcontext.Units.Where(t => t.StatusId == statusid && t.UnitId == unitId).Select(t => new { t.Name }).FirstOrDefault();
+
+                    Unitname = chkunit == null ? String.Empty : chkunit.Name;
                 }
             }
 
@@ -552,15 +557,21 @@ namespace JaltaTec
 
         public static void SendSMS(string URI)
         {
-            WebClient myClient = new WebClient();
-            string reply = myClient.DownloadString(URI);
+            using (WebClient myClient = new WebClient())
+            {
+                string reply = myClient.DownloadString(URI);
 
-            Console.WriteLine(reply);
+                Console.WriteLine(reply);
+            }
         }
 
         public static long RoundMoney(decimal amount)
         {
             Int64 actualamount = 0;
+
+            // A refund rounds as the same amount sold does, away from zero from half a rupee.
+            if (amount < 0)
+                return -RoundMoney(-amount);
 
             Int64 amt = (int)((amount % 1) * 100) / 10;
 
@@ -585,11 +596,11 @@ namespace JaltaTec
 
             for (int i = 0; i <= 20; i = i + 2)
             {
-                str = string.Format(str, i.ToString());
+                str = string.Format("{0}{1}", str, i.ToString());
             }
             for (int i = 1; i <= 20; i = i + 2)
             {
-                str = string.Format(str, i.ToString());
+                str = string.Format("{0}{1}", str, i.ToString());
             }
 
             return str;

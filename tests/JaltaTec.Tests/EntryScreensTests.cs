@@ -441,6 +441,16 @@ namespace JaltaTec.Tests
                 Assert.Equal(55m, saved[0].MRP);
                 Assert.True(saved[1].ProductId > saved[0].ProductId);
             }
+
+            // a price the database can't hold is not saved, and the product stays open to be put right and saved
+            FillNewProduct(form, code + "C", code + " SALT");
+            Type(form, "MRPmetroTextBox", "12345678901234567");
+            Assert.StartsWith("Product not saved.", Ui.Messages(() => Click(form, "btnSave"), "Yes").Single());
+            Assert.True(Ui.Field<MetroButton>(form, "btnSave").Enabled);
+            Type(form, "MRPmetroTextBox", "50");
+            Assert.Equal(new[] { "Product Saved successfully. Stock updated." }, Ui.Messages(() => Click(form, "btnSave"), "Yes"));
+            using (var db = new DataBaseEntities())
+                Assert.Equal(50m, db.Products.Single(p => p.Code == code + "C").MRP);
         }
     }
 }

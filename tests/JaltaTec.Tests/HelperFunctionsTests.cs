@@ -25,6 +25,19 @@ namespace JaltaTec.Tests
             Assert.Equal(expected, HelperFunctions.RoundMoney(decimal.Parse(amount, System.Globalization.CultureInfo.InvariantCulture)));
         }
 
+        [Fact]
+        public void NumberListsTheEvenNumbersToTwentyThenTheOdd()
+        {
+            Assert.Equal("02468101214161820135791113151719", HelperFunctions.GetNumber());
+        }
+
+        [Fact]
+        public void DatabaseHelpersGiveAnEmptyAnswerForANullOrAFailedQuery()
+        {
+            Assert.Equal(0L, HelperDBAccess.GetDBValueINT64("Select Max(ProductId) from Product Where ProductId < 0"));
+            Assert.Equal(0, HelperDBAccess.GetDataTableForDropDown("Select AccountId, Name from NoSuchTable", "Account").Rows.Count);
+        }
+
         static bool Refused(KeyPressEventHandler check, string text, char key)
         {
             var box = new MetroTextBox { Text = text };
