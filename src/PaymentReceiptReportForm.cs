@@ -148,8 +148,8 @@ namespace JaltaTec
 
 		/// <summary>
 		/// Builds the ledger query from the checked type, the date range and the optional
-		/// selection, then loads the result into the local report. Exceptions are only logged, so
-		/// on failure the viewer keeps its previous content.
+		/// selection, then loads the result into the local report. Exceptions are logged and shown
+		/// to the user; the viewer then keeps its previous content.
 		/// </summary>
 		private void GenerateReport()
 		{
@@ -159,7 +159,9 @@ namespace JaltaTec
 				var FromDate = FromDateMetroDateTime.Value;
 				var ToDate = ToDateMetroDateTime.Value;
 				var SelectCommand = string.Empty;
-				if (DetailedMetroCheckBox.Checked)
+				// Detailed lists each party's entries together. Only General joins accounts here;
+				// Supplier and Employee take their own queries below.
+				if (DetailedMetroCheckBox.Checked && GeneralMetroRadioButton.Checked)
 				{
 					SelectCommand = string.Format(@"Select b.Name as AccountName,dbo.GetCounterAccountName(a.DocId,a.LedgerId) AS CounterAccountName ,Case TracsactionType When 'Credit' then Amount else 0 end AS CreditAmount, Case TracsactionType When 'Debit' then Amount else 0 end AS DebitAmount,a.* from Ledger a inner join account b on a.AccountId = b.AccountId ");
 					// The day bounds run from midnight to 23:59:59.997, the last tick SQL Server
@@ -172,7 +174,7 @@ namespace JaltaTec
 						var Selected = (Account)comAccount.SelectedItem;
 						SelectCommand = string.Format(@" {0} AND a.AccountId =  {1}", SelectCommand, Selected.AccountId.ToString());
 					}
-					SelectCommand = string.Format(@" {0} Group by AccountName", SelectCommand);
+					SelectCommand = string.Format(@" {0} Order by AccountName", SelectCommand);
 				}
 				else
 				{
@@ -207,6 +209,11 @@ namespace JaltaTec
 							var Selected = (Employee)comAccount.SelectedItem;
 							SelectCommand = string.Format(@" {0} AND a.EmployeeId =  {1}", SelectCommand, Selected.EmployeeId.ToString());
 						}
+					}
+
+					if (DetailedMetroCheckBox.Checked)
+					{
+						SelectCommand = string.Format(@" {0} Order by AccountName", SelectCommand);
 					}
 				}
 
@@ -251,6 +258,7 @@ namespace JaltaTec
 			{
 				var FunctionName = "PaymentReceiptReportForm GenerateReport";
 				HelperDBAccess.WriteErrorLog(string.Format(@"Function : {0} Error : {1} Inner exception : {2} StackTrace : {3} Source : {4}", FunctionName, ex.Message, ex.InnerException, ex.StackTrace, ex.Source));
+				MessageBox.Show(ex.Message, "Message");
 			}
 		}
 		private bool ValidData()

@@ -70,6 +70,7 @@ namespace JaltaTec
             {
                 String strFunctionName = "PurchaseTaxReportForm GenerateReport";
                 HelperDBAccess.WriteErrorLog(String.Format("Function : {0} Error : {1} Inner exception : {2} StackTrace : {3} Source : {4}", strFunctionName, ex.Message, ex.InnerException, ex.StackTrace, ex.Source));
+                MessageBox.Show(ex.Message, "Message");
             }
         }
         private bool ValidData()

@@ -30,9 +30,9 @@ namespace JaltaTec
 
                 long CounterAccountId = 0;
                 // Index 0 is the blank SalesCounter added in formLoadSettings. The checks below
-                // treat it, and index -1, as "all counters". At -1 SelectedItem is null, so the
-                // CounterId read for the opening balance throws into the catch.
-                SalesCounter salesCounter = (SalesCounter)comCounter.SelectedItem;
+                // treat it, and index -1, as "all counters". At -1 SelectedItem is null, so a blank
+                // counter stands in for it, as at index 0, for the opening balance read below.
+                SalesCounter salesCounter = (SalesCounter)comCounter.SelectedItem ?? new SalesCounter();
                 string strCounterName = string.Empty;
                 if (comCounter.SelectedIndex > 0)
                 {
@@ -65,19 +65,18 @@ namespace JaltaTec
 
                 string strCashAmountGetQuery = string.Empty;
                 strCashAmountGetQuery = string.Format(" Select Floor(Sum(a.Amount)) As SalesAmount  from SalesPaymentMode a JOIN SalesMain b ON a.SalesMainId = b.SalesMainId JOIN SalesCounter c ON b.CounterId = c.CounterId ");
-                strCashAmountGetQuery = string.Format(" {0} Where a.CreatedDate between '{1} 00:00:00.000' AND '{2} 23:59:59.997'  AND a.Amount is not null AND a.Amount>0 ", strCashAmountGetQuery,
+                strCashAmountGetQuery = string.Format(" {0} Where a.CreatedDate between '{1} 00:00:00.000' AND '{2} 23:59:59.997'  AND a.Amount is not null AND a.Amount>0 AND Upper(a.Name)='CASH' ", strCashAmountGetQuery,
                 FromDateMetroDateTime.Value.ToString("yyyy-MM-dd"),
               FromDateMetroDateTime.Value.ToString("yyyy-MM-dd"));
                 if (comCounter.SelectedIndex > 0)
                 {
                     CounterAccountId = HelperDBAccess.GetDBValueINT64(String.Format("Select AccountId From Account Where Name='{0}'", strCounterName.Replace("'", "''")));
-                    // The cash filter only applies when a counter is chosen. With all counters,
-                    // this query still groups per counter and mode, so the scalar read below takes
-                    // just whatever value comes first.
-                    strCashAmountGetQuery = string.Format(" {0} AND c.CounterId =  {1} AND Upper(a.Name)='CASH'", strCashAmountGetQuery, salesCounter.CounterId.ToString());
+                    strCashAmountGetQuery = string.Format(" {0} AND c.CounterId =  {1}", strCashAmountGetQuery, salesCounter.CounterId.ToString());
                 }
 
-                strCashAmountGetQuery = string.Format(" {0}  Group by C.CounterId,c.name,a.Name  Order by C.Name  ", strCashAmountGetQuery);
+                // Only cash rows are left, so this is one group: the cash total of the chosen
+                // counter, or of all counters, for the scalar read below.
+                strCashAmountGetQuery = string.Format(" {0}  Group by Upper(a.Name)  ", strCashAmountGetQuery);
 
                 string strOpeningBalanceGetQuery = string.Empty;
                 // Credits add and every other type subtracts. The window is the same single day,
@@ -144,6 +143,7 @@ namespace JaltaTec
             {
                 String strFunctionName = "SalesReportCounterWiseForm GenerateReport";
                 HelperDBAccess.WriteErrorLog(String.Format("Function : {0} Error : {1} Inner exception : {2} StackTrace : {3} Source : {4}", strFunctionName, ex.Message, ex.InnerException, ex.StackTrace, ex.Source));
+                MessageBox.Show(ex.Message, "Message");
             }
         }
         private bool ValidData()
@@ -173,8 +173,8 @@ namespace JaltaTec
                         salesCounter2.Name = salesCounter.Name;
                         comCounter.Items.Add(salesCounter2);
                     }
-                    // No counter is selected at start. Generating before picking one ends in the
-                    // logged exception described above.
+                    // No counter is selected at start. Generating before picking one gives the
+                    // report for all counters, as the blank item does.
                     comCounter.SelectedIndex = -1;
                 }
             }

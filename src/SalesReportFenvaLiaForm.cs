@@ -10,8 +10,8 @@ namespace JaltaTec
 
         /// <summary>
         /// Builds the chosen report for the date range: one row per product when Detailed is
-        /// ticked, otherwise one row per category. Errors are only written to the error log, so on
-        /// failure the viewer keeps whatever it last showed.
+        /// ticked, otherwise one row per category. Errors are written to the error log and shown to
+        /// the user; the viewer then keeps whatever it last showed.
         /// </summary>
         private void GenerateReport()
         {
@@ -127,6 +127,7 @@ namespace JaltaTec
             {
                 string functionName = "SalesReportFenvaLiaForm GenerateReport";
                 HelperDBAccess.WriteErrorLog(string.Format("Function : {0} Error : {1} Inner exception : {2} StackTrace : {3} Source : {4}", functionName, ex.Message, ex.InnerException, ex.StackTrace, ex.Source));
+                MessageBox.Show(ex.Message, "Message");
             }
         }
 

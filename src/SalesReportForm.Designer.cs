@@ -134,7 +134,7 @@ namespace JaltaTec
             this.metroPanel2.HorizontalScrollbarSize = 10;
             this.metroPanel2.Location = new System.Drawing.Point(701, 75);
             this.metroPanel2.Name = "metroPanel2";
-            this.metroPanel2.Size = new System.Drawing.Size(303, 38);
+            this.metroPanel2.Size = new System.Drawing.Size(365, 38);
             this.metroPanel2.TabIndex = 88;
             this.metroPanel2.VerticalScrollbarBarColor = true;
             this.metroPanel2.VerticalScrollbarHighlightOnWheel = false;
@@ -156,11 +156,12 @@ namespace JaltaTec
             // 
             this.FoodAndBeveragesMetroRadioButton.AutoSize = true;
             this.FoodAndBeveragesMetroRadioButton.CausesValidation = false;
-            this.FoodAndBeveragesMetroRadioButton.Location = new System.Drawing.Point(201, 14);
+            this.FoodAndBeveragesMetroRadioButton.Location = new System.Drawing.Point(215, 12);
             this.FoodAndBeveragesMetroRadioButton.Name = "FoodAndBeveragesMetroRadioButton";
-            this.FoodAndBeveragesMetroRadioButton.Size = new System.Drawing.Size(16, 0);
+            this.FoodAndBeveragesMetroRadioButton.Size = new System.Drawing.Size(142, 15);
             this.FoodAndBeveragesMetroRadioButton.TabIndex = 7;
             this.FoodAndBeveragesMetroRadioButton.TabStop = true;
+            this.FoodAndBeveragesMetroRadioButton.Text = "Food and Beverages";
             this.FoodAndBeveragesMetroRadioButton.UseSelectable = true;
             // 
             // RetailProductsMetroRadioButton

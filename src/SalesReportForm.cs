@@ -277,6 +277,7 @@ namespace JaltaTec
                 string funcName = "SalesReportForm GenerateReport";
                 HelperDBAccess.WriteErrorLog(string.Format("Function : {0} Error : {1} Inner exception : {2} StackTrace : {3} Source : {4}",
                     funcName, ex.Message, ex.InnerException, ex.StackTrace, ex.Source));
+                MessageBox.Show(ex.Message, "Message");
             }
         }
 

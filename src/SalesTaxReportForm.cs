@@ -14,8 +14,8 @@ namespace JaltaTec
             {
                 return;
             }
-            // Any failure is written to the error log only; the cashier sees no message and the
-            // viewer keeps its previous contents.
+            // Any failure is written to the error log and shown to the cashier; the viewer keeps
+            // its previous contents.
             try
             {
                 DateTime fromDate = FromDateMetroDateTime.Value, toDate = ToDateMetroDateTime.Value;
@@ -68,6 +68,7 @@ namespace JaltaTec
             {
                 string FunctionName = "PurchaseTaxReportForm GenerateReport";
                 HelperDBAccess.WriteErrorLog(string.Format("Function : {0} Error : {1} Inner exception : {2} StackTrace : {3} Source : {4}", FunctionName, exception.Message, exception.InnerException, exception.StackTrace, exception.Source));
+                MessageBox.Show(exception.Message, "Message");
                 return;
             }
         }

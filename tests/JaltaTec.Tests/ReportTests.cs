@@ -286,7 +286,12 @@ namespace JaltaTec.Tests
             NewSale(day.AddHours(10), 1, new[] { (soap, 2m, 15m, (decimal?)null), (oil, 1m, 25m, (decimal?)null) });
             NewGoodsReceipt(day.AddHours(8), NewSupplier(), (soap, 10m, 10m, null, 10m));
 
+            Globals.FOODANDBEVERAGESCategoryName = "FOOD AND BEVERAGES";
             var form = OpenFromMdi<SalesReportForm>("SALES REPORT");
+            // The food and beverages option shows its caption whole: inside its panel, clear of the option before it.
+            var food = Ui.Field<MetroRadioButton>(form, "FoodAndBeveragesMetroRadioButton");
+            Assert.Equal("FOOD AND BEVERAGES", food.Text);
+            Assert.True(food.Height > 0 && food.Left >= Ui.Field<MetroRadioButton>(form, "VegAndFruitMetroRadioButton").Right && food.Right <= food.Parent.ClientSize.Width);
             SetDates(form, day, day);
             SelectItem(Ui.Field<MetroComboBox>(form, "comCategory"), i => ((Category)i).CategoryId == category);
             Generate(form);
@@ -386,10 +391,11 @@ namespace JaltaTec.Tests
             Assert.Equal(new[] { 300m, -25m, 775m, 500m, 275m },
                 new[] { "ReportParameter3", "ReportParameter4", "ReportParameter5", "ReportParameter7", "ReportParameter8" }.Select(c => Dec(header[c])));
 
-            // No counter chosen: the report is not made.
+            // No counter chosen: the report of all counters, with the cash of both (300.40 + 999).
             var again = OpenFromMdi<SalesReportCounterwiseForm>("SALES REPORT COUNTERWISE");
-            Generate(again);
-            Assert.Empty(Ui.Field<ReportViewer>(again, "ViewReportViewer").Controls.Find("ReportSalesReportCounterWiseDataSet", true));
+            Ui.Field<MetroDateTime>(again, "FromDateMetroDateTime").Value = day;
+            Assert.Empty(Ui.Messages(() => Generate(again)));
+            Assert.Equal(1299m, Dec(Shown(again, "ReportParameterDataSet").Rows[0]["ReportParameter3"]));
         }
 
         [Fact]
@@ -489,6 +495,18 @@ namespace JaltaTec.Tests
             SetDates(form, day.AddDays(1), day.AddDays(1));
             Generate(form);
             Assert.Equal(0, Shown(form, "ReportLedgerDataSet").Rows.Count);
+
+            // Detailed: every entry of the chosen type, the account's two and the supplier's one.
+            SetDates(form, day, day);
+            Ui.Field<MetroCheckBox>(form, "DetailedMetroCheckBox").Checked = true;
+            Ui.Field<MetroRadioButton>(form, "GeneralMetroRadioButton").Checked = true;
+            SelectItem(account, i => ((Account)i).AccountId == bank.AccountId);
+            Assert.Empty(Ui.Messages(() => Generate(form)));
+            Assert.Equal(2, Shown(form, "ReportLedgerDataSet").Rows.Count);
+            Ui.Field<MetroRadioButton>(form, "SupplierMetroRadioButton").Checked = true;
+            SelectItem(account, i => ((Supplier)i).SuplierId == supplier.SuplierId);
+            Assert.Empty(Ui.Messages(() => Generate(form)));
+            Assert.Equal(supplier.Name, Shown(form, "ReportLedgerDataSet").Rows.Cast<DataRow>().Single()["AccountName"]);
         }
 
         [Fact]
