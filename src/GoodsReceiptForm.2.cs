@@ -81,7 +81,7 @@ namespace JaltaTec
                 decDiscountPercent = System.Convert.ToDecimal(ObjGoodsReceiptTransaction.DiscountPercent);
                 decCGSTPercent = System.Convert.ToDecimal(ObjGoodsReceiptTransaction.CGSTPercent);
                 decSGSTPercent = System.Convert.ToDecimal(ObjGoodsReceiptTransaction.SGSTPercent);
-                decIGSTPercent = System.Convert.ToDecimal(ObjGoodsReceiptTransaction.IGSTAmount);
+                decIGSTPercent = System.Convert.ToDecimal(ObjGoodsReceiptTransaction.IGSTPercent);
 
                 //Find discount percent value
                 decDiscPercentAmt = decRate * decDiscountPercent / 100;
@@ -96,7 +96,7 @@ namespace JaltaTec
                 decTotalNetAmount = decRate - decDiscPercentAmt + decCGSTPercentAmt + decSGSTPercentAmt + decIGSTPercentAmt;
 
                 decTotalNetAmount = decTotalNetAmount * decQuantity;
-
+                ObjGoodsReceiptTransaction.NetAmount = decTotalNetAmount;
             }
             catch (Exception ex)
             {
@@ -138,10 +138,10 @@ namespace JaltaTec
                     ObjGoodsReceiptMain.City = null;
                     ObjGoodsReceiptMain.City1 = null;
 
-                    // An id above zero means the header came from an earlier save. It is attached
-                    // and marked Modified so the whole row is written back. Otherwise it is
-                    // inserted as a new record.
-                    if (ObjGoodsReceiptMain.GoodsReceiptMainId > 0)
+                    // An id above zero whose row is stored means the header came from an earlier
+                    // save. It is attached and marked Modified so the whole row is written back.
+                    // Otherwise, as after a failed insert, it is inserted as a new record.
+                    if (ObjGoodsReceiptMain.GoodsReceiptMainId > 0 && dbcontext.GoodsReceiptMains.Any(t => t.GoodsReceiptMainId == ObjGoodsReceiptMain.GoodsReceiptMainId))
                     {
                         dbcontext.GoodsReceiptMains.Attach(ObjGoodsReceiptMain);
 
@@ -149,6 +149,11 @@ namespace JaltaTec
                         ObjGoodsReceiptMain.ModifiedDate = (DateTime?)System.DateTime.Now;                   
 
                         dbcontext.Entry(ObjGoodsReceiptMain).State = System.Data.Entity.EntityState.Modified;
+
+                        // Stored lines removed from the grid are deleted with the header, so they
+                        // are no longer part of the receipt or its stock update.
+                        List<long> keptIds = dataTransactionBindingSource.List.Cast<GoodsReceiptTransaction>().Select(t => t.GoodsReceiptTransactionId).ToList();
+                        dbcontext.GoodsReceiptTransactions.RemoveRange(dbcontext.GoodsReceiptTransactions.Where(t => t.GoodsReceiptMainId == ObjGoodsReceiptMain.GoodsReceiptMainId && !keptIds.Contains(t.GoodsReceiptTransactionId)));
                     }
                     else
                     {
@@ -173,14 +178,15 @@ namespace JaltaTec
                 //Save Transaction
                 if (GoodsReceiptMainId > 0)
                 {
+                    // The bound number box shows the stored header's key before the lines are
+                    // saved, so a save that fails on a line keeps that key for the next one.
+                    txtDocNumber.Text = GoodsReceiptMainId.ToString().Trim();
+
                     foreach (GoodsReceiptTransaction ObjGoodsReceiptTransaction in dataTransactionBindingSource.List)
                     {
                         ObjGoodsReceiptTransaction.GoodsReceiptMainId = GoodsReceiptMainId;
                         SaveTransaction(ObjGoodsReceiptTransaction);
                     }
-
-
-                    txtDocNumber.Text = GoodsReceiptMainId.ToString().Trim();
 
                     MessageBox.Show("Draft Goods Receipt Saved successfully. Stock not updated for draft copy.", "Message.");
 
@@ -195,6 +201,7 @@ namespace JaltaTec
             {
                 string functionname = " GoodsReceiptForm SaveEntityDraft";
                 HelperDBAccess.WriteErrorLog("Function : " + functionname + " Error : " + ex.Message + " Inner exception : " + ex.InnerException + " StackTrace : " + ex.StackTrace + " Source : " + ex.Source);
+                MessageBox.Show(string.Format("Draft Goods Receipt not saved. {0}", ex.Message), "Message");
             }
 
         }
@@ -219,7 +226,7 @@ namespace JaltaTec
                          return;
                      }
 
-                     if (objTransaction.GoodsReceiptTransactionId > 0)
+                     if (objTransaction.GoodsReceiptTransactionId > 0 && dbcontext.GoodsReceiptTransactions.Any(t => t.GoodsReceiptTransactionId == objTransaction.GoodsReceiptTransactionId))
                      {
                          objTransaction.ModifiedBy = Globals.UserName;
                          objTransaction.ModifiedDate = (DateTime?)System.DateTime.Now;
@@ -230,8 +237,8 @@ namespace JaltaTec
                      else
                      {
                          // New lines take their key from the GoodsReceiptTransactionId sequence,
-                         // so a line with an id above zero is updated on later saves instead of
-                         // being inserted again.
+                         // so a stored line with an id above zero is updated on later saves instead
+                         // of being inserted again.
                          long NextIdVal = HelperDBAccess.GetDBValueINT64("Select NEXT VALUE FOR GoodsReceiptTransactionId");
                          objTransaction.GoodsReceiptTransactionId = NextIdVal;                         
 
@@ -255,6 +262,7 @@ namespace JaltaTec
              {
                  string functionname = "  GoodsReceiptForm  SaveTransaction";
                  HelperDBAccess.WriteErrorLog("Function : " + functionname + " Error : " + ex.Message + " Inner exception : " + ex.InnerException + " StackTrace : " + ex.StackTrace + " Source : " + ex.Source);
+                 throw;
              }
          }
 
@@ -274,8 +282,8 @@ namespace JaltaTec
                      using (var dbcontext = new DataBaseEntities())
                      {
                          objProduct.MRP = mrp;                       
-                         objProduct.CreatedBy = Globals.UserName;
-                         objProduct.CreatedDate = (DateTime?)System.DateTime.Now;
+                         objProduct.ModifiedBy = Globals.UserName;
+                         objProduct.ModifiedDate = (DateTime?)System.DateTime.Now;
 
                          dbcontext.Products.Attach(objProduct);                         
                          dbcontext.Entry(objProduct).State = System.Data.Entity.EntityState.Modified;
@@ -343,10 +351,10 @@ namespace JaltaTec
         {
             try
             {               
-                GoodsReceiptTransaction ObjGoodsReceiptTransaction = (GoodsReceiptTransaction)dataTransactionBindingSource.Current;
+                GoodsReceiptTransaction ObjGoodsReceiptTransaction = new GoodsReceiptTransaction();
 
-                // The code, name and cost price are copied from the selected grid row. If no row
-                // is selected, the exception is logged and no line is added.
+                // The code, name and cost price are copied from the selected grid row into a new
+                // line. If no row is selected, the exception is logged and no line is added.
                 ObjGoodsReceiptTransaction.Code = ListProductMetroGrid.CurrentRow.Cells["Code"].Value.ToString();
                 ObjGoodsReceiptTransaction.Name = ListProductMetroGrid.CurrentRow.Cells["Name"].Value.ToString();
                 ObjGoodsReceiptTransaction.Rate = Convert.ToDecimal(ListProductMetroGrid.CurrentRow.Cells["CostPrice"].Value);

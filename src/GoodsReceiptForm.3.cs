@@ -107,7 +107,7 @@ namespace JaltaTec
                         break;
                     }
 
-                    if (ObjTransaction.Quantity < 0)
+                    if (ObjTransaction.FreeQuantity < 0)
                     {
                         valid = false;
                         MessageBox.Show("Please enter the valid Free Quantity.", "Message");
@@ -180,6 +180,13 @@ namespace JaltaTec
                 string FunctionName = " GoodsReceiptForm ValidData";
 
                 HelperDBAccess.WriteErrorLog(string.Format("Function : {0} Error : {1} Inner exception : {2} StackTrace : {3} Source : {4}", FunctionName, ex.Message, ex.InnerException, ex.StackTrace, ex.Source));
+                // A line already refused above has had its message; any other failure is shown
+                // here. Either way the data is not valid for saving.
+                if (valid)
+                {
+                    MessageBox.Show(ex.Message, "Message");
+                }
+                valid = false;
             }
             //Validate Data End.
             return valid;
@@ -264,6 +271,7 @@ namespace JaltaTec
             // A returned id of zero or less means the search was closed without choosing a
             // receipt.
             Int64 pgoodsReceiptMainIdSelected = cForm.GoodsReceiptMainIdSelected;
+            cForm.Dispose();
             if (pgoodsReceiptMainIdSelected > 0)
             {
 
@@ -398,9 +406,10 @@ namespace JaltaTec
                 }
             }
 
-            // Editing any quantity, rate, amount, discount or tax cell recalculates the whole
-            // line.
-            if (EditmetroGrid.Columns[e.ColumnIndex].DataPropertyName.ToUpper().Equals("RATE")
+            // Editing the code or any quantity, rate, amount, discount or tax cell recalculates
+            // the whole line.
+            if (EditmetroGrid.Columns[e.ColumnIndex].DataPropertyName.ToUpper().Equals("CODE")
+                || EditmetroGrid.Columns[e.ColumnIndex].DataPropertyName.ToUpper().Equals("RATE")
                 || EditmetroGrid.Columns[e.ColumnIndex].DataPropertyName.ToUpper().Equals("QUANTITY")
                 || EditmetroGrid.Columns[e.ColumnIndex].DataPropertyName.ToUpper().Equals("AMOUNT")
                 || EditmetroGrid.Columns[e.ColumnIndex].DataPropertyName.ToUpper().Equals("DISCOUNTPERCENT")
@@ -640,6 +649,7 @@ namespace JaltaTec
                 SupplierSearchForm cForm = new SupplierSearchForm();
                 cForm.ShowDialog();
                 Int64 pSupplierIdSelected = cForm.SupplierIdSelected;
+                cForm.Dispose();
                 // A returned id of zero or less means no supplier was chosen.
                 if (pSupplierIdSelected > 0)
                 {

@@ -638,10 +638,11 @@ namespace JaltaTec
                     recordmain.City = null;
                     recordmain.City1 = null;
 
-                    // A positive id means the receipt already has a database row, such as a
-                    // reopened draft, and it is updated in place. An id of 0 means a new receipt
-                    // that needs a fresh key and creation details.
-                    if (recordmain.GoodsReceiptMainId > 0)
+                    // A positive id whose row is stored means the receipt already has a database
+                    // row, such as a reopened draft, and it is updated in place. An id of 0, or one
+                    // left by a failed insert, means a new receipt that needs a fresh key and
+                    // creation details.
+                    if (recordmain.GoodsReceiptMainId > 0 && dbe.GoodsReceiptMains.Any(t => t.GoodsReceiptMainId == recordmain.GoodsReceiptMainId))
                     {
                         dbe.GoodsReceiptMains.Attach(recordmain);
 
@@ -651,6 +652,11 @@ namespace JaltaTec
                         // Attach alone would leave the entity Unchanged. Marking it Modified makes
                         // SaveChanges write every column of the header.
                         dbe.Entry(recordmain).State = EntityState.Modified;
+
+                        // Stored lines removed from the grid are deleted with the header, so they
+                        // are no longer part of the receipt or its stock update.
+                        List<long> keptIds = dataTransactionBindingSource.List.Cast<GoodsReceiptTransaction>().Select(t => t.GoodsReceiptTransactionId).ToList();
+                        dbe.GoodsReceiptTransactions.RemoveRange(dbe.GoodsReceiptTransactions.Where(t => t.GoodsReceiptMainId == recordmain.GoodsReceiptMainId && !keptIds.Contains(t.GoodsReceiptTransactionId)));
                     }
                     else
                     {
@@ -680,6 +686,11 @@ namespace JaltaTec
                 // that header before it is stored.
                 if (newFormPK > 0)
                 {
+                    // The document number shown to the user is the header key just saved. It is
+                    // shown before the lines are saved, so a save that fails on a line keeps that
+                    // key for the next one.
+                    this.txtDocNumber.Text = newFormPK.ToString().Trim();
+
                     foreach (var currentrecord in dataTransactionBindingSource.List)
                     {
                         // Every entry in the transaction list is expected to be a
@@ -696,19 +707,18 @@ namespace JaltaTec
                     // way the stock update sees the whole receipt under newFormPK.
                     HelperDBAccess.UpdateStock("GOODS RECEIPT", newFormPK);
 
-                    // The document number shown to the user is the header key just saved.
-                    this.txtDocNumber.Text = newFormPK.ToString().Trim();
-
                     MessageBox.Show("Goods Receipt Saved successfully. Stock Updated.", "Message.");
                 }
             }
             catch (Exception ex)
             {
-                // Any failure, including in line items or the stock update, is logged here instead
-                // of being raised to the caller.
+                // Any failure, including in line items or the stock update, is logged and shown
+                // here, and the caller is told the receipt was not saved.
                 string functionName = " GoodsReceiptForm SaveEntity";
                 HelperDBAccess.WriteErrorLog(string.Format("Function : {0} Error : {1} Inner exception : {2} StackTrace : {3} Source : {4}",
                    functionName, ex.Message, ex.InnerException, ex.StackTrace, ex.Source));
+                MessageBox.Show(string.Format("Goods Receipt not saved. {0}", ex.Message), "Message");
+                return false;
             }
 
             return true;

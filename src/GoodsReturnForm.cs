@@ -268,7 +268,8 @@ namespace JaltaTec
         /// <summary>
         /// Save entity to database
         /// </summary>
-        private void SaveEntity()
+        /// <returns>True when the return was saved and stock updated</returns>
+        private bool SaveEntity()
         {
             try
             {
@@ -277,7 +278,7 @@ namespace JaltaTec
                 // form and the database unchanged.
                 if (!HelperUIFunctions.ShowDialog("The stock will be updated. Do you want to continue? "))
                 {
-                    return;
+                    return false;
                 }
 
                 long GoodsReturnMainId = 0;
@@ -289,7 +290,7 @@ namespace JaltaTec
                     var main = (GoodsReturnMain)dataMainBindingSource.Current;
                     if (main == null)
                     {
-                        return;
+                        return false;
                     }
 
                     main.StatusId = HelperFunctions.GetStatusId("Submitted", "Status");
@@ -301,15 +302,21 @@ namespace JaltaTec
                     // saved.
                     main.City = null;
                     main.ListItem = null;
-                    // The branch between update and insert is chosen by PurchaseMainId, not by
-                    // GoodsReturnMainId. A header with PurchaseMainId of zero or less always takes
-                    // the insert path and gets a new key from the sequence.
-                    if (main.PurchaseMainId > 0)
+                    // A header whose GoodsReturnMainId is stored, such as one saved before a
+                    // detail row failed, is updated in place. Any other header, including one
+                    // whose insert failed, takes the insert path and gets a new key from the
+                    // sequence.
+                    if (main.GoodsReturnMainId > 0 && context.GoodsReturnMains.Any(t => t.GoodsReturnMainId == main.GoodsReturnMainId))
                     {
                         context.GoodsReturnMains.Attach(main);
                         main.ModifiedBy = Globals.UserName;
                         main.ModifiedDate = DateTime.Now;
                         context.Entry(main).State = System.Data.Entity.EntityState.Modified;
+
+                        // Stored rows removed from the grid are deleted with the header, so they are
+                        // no longer part of the return or its stock update.
+                        List<long> keptIds = dataTransactionBindingSource.List.Cast<GoodsReturnTransaction>().Select(t => t.GoodsReturnTransactionId).ToList();
+                        context.GoodsReturnTransactions.RemoveRange(context.GoodsReturnTransactions.Where(t => t.GoodsReturnMainId == main.GoodsReturnMainId && !keptIds.Contains(t.GoodsReturnTransactionId)));
                     }
                     else
                     {
@@ -331,10 +338,14 @@ namespace JaltaTec
                 }
 
                 // Detail rows and stock are only touched once the header has a key above zero. If
-                // the header save throws, the catch below logs the error and no transaction or
-                // stock change is written.
+                // the header save throws, the catch below logs and shows the error and no
+                // transaction or stock change is written.
                 if (GoodsReturnMainId > 0)
                 {
+                    // The bound number box shows the stored header's key before the detail rows
+                    // are saved, so a save that fails on a row keeps that key for the next one.
+                    txtDocNumber.Text = GoodsReturnMainId.ToString().Trim();
+
                     //Save each detail transaction
                     foreach (object item in dataTransactionBindingSource.List)
                     {
@@ -350,9 +361,8 @@ namespace JaltaTec
                     // header.
                     HelperDBAccess.UpdateStock("GOODS RETURN", GoodsReturnMainId);
 
-                    txtDocNumber.Text = GoodsReturnMainId.ToString().Trim();
                     // This message is shown whenever the header got a key, even when some detail
-                    // rows were skipped or their save threw and was logged.
+                    // rows were skipped. A detail row whose save threw ends in the catch below.
                     MessageBox.Show("Goods Return Saved successfully. Stock Updated.", "Message.");
                 }
 
@@ -361,7 +371,10 @@ namespace JaltaTec
             {
                 string functionname = $" {this.GetType().Name} SaveEntity ";
                 HelperDBAccess.WriteErrorLog($"Function : {functionname} Error : {err.Message} Inner exception : {err.InnerException} StackTrace : {err.StackTrace} Source : {err.Source}");
+                MessageBox.Show(string.Format("Goods Return not saved. {0}", err.Message), "Message");
+                return false;
             }
+            return true;
         }
 
         /// <summary>
@@ -426,7 +439,7 @@ namespace JaltaTec
                         return;
                     }
 
-                    if (objTransaction.GoodsReturnTransactionId > 0)
+                    if (objTransaction.GoodsReturnTransactionId > 0 && context.GoodsReturnTransactions.Any(t => t.GoodsReturnTransactionId == objTransaction.GoodsReturnTransactionId))
                     {
                         objTransaction.ModifiedBy = Globals.UserName;
                         objTransaction.ModifiedDate = DateTime.Now;
@@ -437,7 +450,7 @@ namespace JaltaTec
                     else
                     {
                         // Detail keys come from the GoodsReturnTransactionId sequence in the same
-                        // way as the header key. A row with a key above zero is attached and
+                        // way as the header key. A stored row with a key above zero is attached and
                         // marked Modified; any other row is inserted with a new key.
                         long transactionid = HelperDBAccess.GetDBValueINT64("Select NEXT VALUE FOR GoodsReturnTransactionId");
                         objTransaction.GoodsReturnTransactionId = transactionid;
@@ -454,6 +467,7 @@ namespace JaltaTec
             {
                 string functionname = $" {this.GetType().Name} SaveTransaction ";
                 HelperDBAccess.WriteErrorLog($"Function : {functionname} Error : {err.Message} Inner exception : {err.InnerException} StackTrace : {err.StackTrace} Source : {err.Source}");
+                throw;
             }
         }
 
@@ -528,7 +542,7 @@ namespace JaltaTec
         {
             try
             {
-                var transaction = (GoodsReturnTransaction)dataTransactionBindingSource.Current;
+                var transaction = new GoodsReturnTransaction();
 
                 // The new row's values come from the current row of the product list grid, and the
                 // columns are looked up by name. If the list is rebound with different column
@@ -767,8 +781,10 @@ namespace JaltaTec
             if (ValidData())
             {
                 
-                SaveEntity();
-                SetButtons((int)EditModes.View);
+                if (SaveEntity())
+                {
+                    SetButtons((int)EditModes.View);
+                }
             }
         }
 
@@ -823,6 +839,7 @@ namespace JaltaTec
             GoodsReturnSearchForm goodsReturnSearchForm = new GoodsReturnSearchForm();
             goodsReturnSearchForm.ShowDialog();
             long GoodsReturnMainIdSelected = goodsReturnSearchForm.GoodsReturnMainIdSelected;
+            goodsReturnSearchForm.Dispose();
 
             if (GoodsReturnMainIdSelected > 0)
             {
@@ -856,6 +873,7 @@ namespace JaltaTec
             SupplierSearchForm supplierSearchForm = new SupplierSearchForm();
             supplierSearchForm.ShowDialog();
             long SupplierIdSelected = supplierSearchForm.SupplierIdSelected;
+            supplierSearchForm.Dispose();
 
             if (SupplierIdSelected > 0)
             {
@@ -865,9 +883,8 @@ namespace JaltaTec
 
         private void EditmetroGrid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            // Finishing an edit in the Code cell looks the product up and fills Name and Rate.
-            // Amount is not recomputed in this branch; it changes only when Quantity or Rate is
-            // edited.
+            // Finishing an edit in the Code cell looks the product up and fills Name and Rate, and
+            // the Amount from the row's Quantity at that rate.
             if (EditmetroGrid.Columns[e.ColumnIndex].DataPropertyName.ToUpper().Equals("CODE"))
             {
                 DataGridViewRow row = EditmetroGrid.Rows[e.RowIndex];
@@ -876,6 +893,8 @@ namespace JaltaTec
                 {
                     SetNameGridView(row, result.Name);
                     SetRateGridView(row, Convert.ToDouble(result.CostPrice));
+                    GoodsReturnTransaction transaction = (GoodsReturnTransaction)dataTransactionBindingSource.Current;
+                    SetAmountGridView(row, Convert.ToDouble(transaction.Quantity) * Convert.ToDouble(result.CostPrice));
                     ShowTotal();
                 }
                 else

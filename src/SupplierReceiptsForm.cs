@@ -97,6 +97,7 @@ namespace JaltaTec
                 {
                     string str = " SupplierReceiptsForm SearchEntityList";
                     HelperDBAccess.WriteErrorLog(string.Format("Function : {0} Error : {1} Inner exception : {2} StackTrace : {3} Source : {4}", new object[] { str, ex.Message, ex.InnerException, ex.StackTrace, ex.Source }));
+                    MessageBox.Show(ex.Message, "Message");
                 }
             }
             catch (Exception ex)
@@ -111,7 +112,7 @@ namespace JaltaTec
             try
             {
                 long num = 0L;
-                num = Convert.ToInt32(ListmetroGrid.CurrentRow.Cells["GoodsReceiptMainId"].Value);
+                num = ListmetroGrid.CurrentRow == null ? 0 : Convert.ToInt32(ListmetroGrid.CurrentRow.Cells["GoodsReceiptMainId"].Value);
                 string str = string.Empty;
                 str = string.Format("Select D.Code,d.Name,d.LongName,d.CurrentStock,a.Quantity As PurchaseQty,a.NetRate AS CostPrice,d.MRP As MRP,a.ProductId from GoodsReceiptTransaction a inner join GoodsReceiptMain b on a.GoodsReceiptMainId=b.GoodsReceiptMainId inner join Supplier c on b.SuplierId=c.SuplierId inner join Product d on a.ProductId=d.ProductId", Array.Empty<object>());
                 str = string.Format(" {0} Where a.GoodsReceiptMainId={1} ", str, num.ToString());

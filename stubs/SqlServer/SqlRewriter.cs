@@ -24,6 +24,8 @@ static class SqlRewriter
         (new Regex(@"\bscope_identity\s*\(\s*\)", Options), "LAST_INSERT_ID()"),
         (new Regex(@"@@ROWCOUNT\b", Options), "ROW_COUNT()"),
         (new Regex(@"\bGetDate\s*\(\s*\)", Options), "NOW(3)"),
+        // DELETE without FROM, as EF deletes a row (a goods receipt's line taken out before it is saved again)
+        (new Regex(@"^DELETE\s+(?!FROM\b)", Options), "DELETE FROM "),
         // CHARINDEX(needle, haystack): EF's string.Contains of a value it computes (LoadProductList's Text.Trim())
         (new Regex(@"\bCHARINDEX\s*\(", Options), "LOCATE("),
         (new Regex(@"\bAS\s+Numeric\s*\(", Options), "AS DECIMAL("),

@@ -116,6 +116,7 @@ namespace JaltaTec.Tests
             NewSupplier(code + " TRADERS");
             var rice = NewProduct(code + "A", 12, 10);
             var dal = NewProduct(code + "B", 0, 0);
+            var oil = NewProduct(code + "C", 0, 0);
 
             var form = new GoodsReceiptForm();
             Ui.Show(form);
@@ -123,11 +124,15 @@ namespace JaltaTec.Tests
             PickSupplier(form, code + " TRADERS");
             Assert.Equal(code + " TRADERS", Ui.Field<MetroTextBox>(form, "SupplierMetroTextBox").Text);
 
-            // the first line by its code: name, MRP and GST come from the product
+            // the first line by its code: name, MRP and GST come from the product; a code put right on a
+            // line with a quantity prices it afresh, at the product's last receipt rate (none yet: 0)
             var grid = Ui.Field<MetroGrid>(form, "EditmetroGrid");
-            EditCell(grid, 0, "Code", rice.Code);
+            EditCell(grid, 0, "Code", dal.Code);
             EditCell(grid, 0, "Rate", "40");
             EditCell(grid, 0, "Quantity", "5");
+            EditCell(grid, 0, "Code", rice.Code);
+            Assert.Equal("00.00", Ui.Field<MetroTextBox>(form, "TotalMetroTextBox").Text);
+            EditCell(grid, 0, "Rate", "40");
             EditCell(grid, 0, "DiscountPercent", "10");
             EditCell(grid, 0, "FreeQuantity", "1");
             // the second from the product list
@@ -138,9 +143,18 @@ namespace JaltaTec.Tests
             EditCell(grid, 1, "MRP", "50");
             EditCell(grid, 1, "Quantity", "3");
             Assert.Equal("321.60", Ui.Field<MetroTextBox>(form, "TotalMetroTextBox").Text);
+            // a third, drafted and taken out again below
+            Click(form, "NewmetroButton");
+            EditCell(grid, 2, "Code", oil.Code);
+            EditCell(grid, 2, "Rate", "40");
+            EditCell(grid, 2, "Quantity", "1");
 
             Assert.Equal(new[] { "Please enter supplier bill no." }, Ui.Messages(() => Click(form, "btnSaveDRAFT"), "Yes"));
             Type(form, "SupplierBillNoMetroTextBox", code);
+            // a line that can't be stored (a free quantity beyond its column) is told, and the draft saved once put right
+            EditCell(grid, 1, "FreeQuantity", "10000000000000000");
+            Assert.StartsWith("Draft Goods Receipt not saved. ", Ui.Messages(() => Click(form, "btnSaveDRAFT"), "Yes").Last());
+            EditCell(grid, 1, "FreeQuantity", "0");
             Assert.Equal(new[] { "Stock will not updated in Draft. Do you want to continue? ", "Draft Goods Receipt Saved successfully. Stock not updated for draft copy." },
                 Ui.Messages(() => Click(form, "btnSaveDRAFT"), "Yes"));
             Assert.Equal(10m, Stock(rice.ProductId));
@@ -151,8 +165,13 @@ namespace JaltaTec.Tests
             Ui.InDialog<GoodsReceiptSearchForm>(() => Click(again, "SearchMetroButton"), dialog => Choose(dialog, code));
             Assert.Equal("Draft", Ui.Field<MetroTextBox>(again, "StatusMetroTextBox").Text);
             var lines = Ui.Field<MetroGrid>(again, "EditmetroGrid");
+            // a drafted line taken out is no longer part of the receipt nor of its stock
+            ClickCell(lines, lines.Rows.Cast<DataGridViewRow>().Single(r => ((GoodsReceiptTransaction)r.DataBoundItem).Code == oil.Code).Index, "Remove");
             int dalRow = lines.Rows.Cast<DataGridViewRow>().Single(r => ((GoodsReceiptTransaction)r.DataBoundItem).Code == dal.Code).Index;
             Assert.Equal(3m, lines.Rows[dalRow].Cells["quantityDataGridViewTextBoxColumn"].Value);
+            EditCell(lines, dalRow, "FreeQuantity", "10000000000000000");
+            Assert.StartsWith("Goods Receipt not saved. ", Ui.Messages(() => Click(again, "btnSave"), "Yes").Last());
+            EditCell(lines, dalRow, "FreeQuantity", "0");
             EditCell(lines, dalRow, "Quantity", "4");
             Assert.Equal("361.60", Ui.Field<MetroTextBox>(again, "TotalMetroTextBox").Text);
             Assert.Equal(new[] { "The stock will be updated. Do you want to continue? ", "Goods Receipt Saved successfully. Stock Updated." },
@@ -170,6 +189,9 @@ namespace JaltaTec.Tests
                 Assert.Equal(new[] { rice.Code, dal.Code }, saved.Select(t => t.Code));
                 Assert.Equal(new decimal?[] { 6, 6, 0, 40.32m, 201.60m }, new[] { saved[0].CGSTPercent, saved[0].SGSTPercent, saved[0].IGSTPercent, saved[0].NetRate, saved[0].NetAmount });
                 Assert.Equal(160m, saved[1].NetAmount);
+                // the MRP a line sets is a change to the product: who made it and when stay
+                var product = db.Products.Single(p => p.ProductId == rice.ProductId);
+                Assert.Equal(new object[] { null, null, "admin" }, new object[] { product.CreatedBy, product.CreatedDate, product.ModifiedBy });
             }
         }
 
@@ -202,8 +224,9 @@ namespace JaltaTec.Tests
             Assert.Equal(new[] { "Product not found. Please use product search to find the products." }, Ui.Messages(() => EditCell(grid, 0, "Code", "X" + code), "Yes"));
             Assert.Equal(new[] { "Product X" + code + " not exists." }, Ui.Messages(() => Click(form, "btnSave"), "Yes"));
 
-            EditCell(grid, 0, "Code", soap.Code);
+            // the code put right on the line with its quantity: the amount follows the product's rate
             EditCell(grid, 0, "Quantity", "4");
+            EditCell(grid, 0, "Code", soap.Code);
             Click(form, "AddProductsMetroButton");
             Ui.Field<MetroTextBox>(form, "txtSearch").Text = oil.Code;
             Click(form, "btnSearch");
@@ -211,6 +234,10 @@ namespace JaltaTec.Tests
             EditCell(grid, 1, "Quantity", "2");
             Assert.Equal("240.00", Ui.Field<MetroTextBox>(form, "TotalMetroTextBox").Text);
 
+            // a line that can't be stored (a quantity beyond its column) is told, and the return saved once put right
+            EditCell(grid, 1, "Quantity", "10000000000000000");
+            Assert.StartsWith("Goods Return not saved. ", Ui.Messages(() => Click(form, "btnSave"), "Yes").Last());
+            EditCell(grid, 1, "Quantity", "2");
             Assert.Equal(new[] { "The stock will be updated. Do you want to continue? ", "Goods Return Saved successfully. Stock Updated." },
                 Ui.Messages(() => Click(form, "btnSave"), "Yes"));
             Assert.Equal(16m, Stock(soap.ProductId));
