@@ -125,7 +125,7 @@ namespace JaltaTec
             catch (Exception ex)
             {
                 WriteErrorLog(string.Format("Error Function Helperfunctions GetDataSet: {0}{1}", ex.ToString(), ex.StackTrace.ToString()));
-
+                throw;
             }
             return ds;
         }
