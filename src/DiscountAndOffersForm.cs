@@ -149,7 +149,7 @@ namespace JaltaTec
                 {
                     DiscountMain objmain = HelperFunctions.GetDiscount(DiscountMainIdSelected);
                     dataMainBindingSource.DataSource = objmain;
-                    dataTransactionBindingSource.DataSource = null;
+                    dataTransactionBindingSource.DataSource = typeof(DiscountTransaction);
 
                     var query = context.DiscountTransactions.Where(t => t.StatusId == statusid && t.DiscountMainId == DiscountMainIdSelected);
 
@@ -170,7 +170,7 @@ namespace JaltaTec
 
         }
 
-        private void SaveEntity()
+        private bool SaveEntity()
         {
             try
             {
@@ -179,7 +179,7 @@ namespace JaltaTec
                 using (DataBaseEntities context = new DataBaseEntities())
                 {
                     DiscountMain objmain = (DiscountMain)dataMainBindingSource.Current;
-                    if (objmain == null) { return; }
+                    if (objmain == null) { return false; }
 
                     if (DeActivateMetroCheckBox.Checked == true)
                     {
@@ -211,6 +211,15 @@ namespace JaltaTec
                     context.Entry(objmain).GetDatabaseValues();
                     DiscountMainId = objmain.DiscountMainId;
 
+                    // A saved line taken off the grid is deactivated, so it does not come back when the discount is
+                    // opened again.
+                    List<long> keptIds = dataTransactionBindingSource.List.Cast<DiscountTransaction>().Select(t => t.DiscountTransactionId).ToList();
+                    int deactivatedId = HelperFunctions.GetStatusId("DeActivated", "Status");
+                    foreach (DiscountTransaction removed in context.DiscountTransactions.Where(t => t.DiscountMainId == DiscountMainId && !keptIds.Contains(t.DiscountTransactionId)))
+                    {
+                        removed.StatusId = deactivatedId;
+                    }
+                    context.SaveChanges();
                 }
 
                 if (DiscountMainId > 0)
@@ -230,13 +239,15 @@ namespace JaltaTec
                     MessageBox.Show("Discount Saved successfully. Stock Updated.", "Message.");
 
                 }
-
+                return true;
             }
             catch (Exception ex)
             {
                 string function = " DiscountAndOffersForm SaveEntity ";
                 HelperDBAccess.WriteErrorLog(string.Format("Function : {0} Error : {1} Inner exception : {2} StackTrace : {3} Source : {4}", function
                                    , ex.Message, ex.InnerException, ex.StackTrace, ex.Source));
+                MessageBox.Show(string.Format("Discount not saved. {0}", ex.Message), "Message");
+                return false;
             }
         }
 
@@ -282,6 +293,7 @@ namespace JaltaTec
                 string function = " DiscountAndOffersForm SaveTransaction";
                 HelperDBAccess.WriteErrorLog(string.Format("Function : {0} Error : {1} Inner exception : {2} StackTrace : {3} Source : {4}", function
                                    , ex.Message, ex.InnerException, ex.StackTrace, ex.Source));
+                throw;
             }
 
         }
@@ -570,9 +582,8 @@ namespace JaltaTec
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (ValidData())
+            if (ValidData() && SaveEntity())
             {
-                SaveEntity();
                 SetButtons(3);
             }
         }

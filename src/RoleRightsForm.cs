@@ -172,9 +172,12 @@ namespace JaltaTec
             {
                 string SQL = string.Empty;
 
-                // Unlike LoadRoleRights, this does not clear the tree before adding, so each call
-                // appends another copy of the top-level menus.
-                System.Data.DataSet d1 = HelperDBAccess.GetDataSet(string.Format("SELECT Title,MenuId FROM menu Where ParentID is null and roleid={0} and StatusId=1 Order by SortOrder", 2), "menudata");
+                // As in LoadRoleRights, the tree is cleared first and its layout is the Admin role's
+                // active top-level menus, so each call shows one copy of them.
+                RoleRightsTreeView.Nodes.Clear();
+                int roleId = HelperDBAccess.GetDBValueINT16("Select RoleId From Role Where Name='Admin'");
+                int statusId = HelperDBAccess.GetDBValueINT16("Select StatusId From Status Where Name='Active'");
+                System.Data.DataSet d1 = HelperDBAccess.GetDataSet(string.Format("SELECT Title,MenuId FROM menu Where ParentID is null and roleid={0} and StatusId={1} Order by SortOrder", roleId, statusId), "menudata");
                 foreach (System.Data.DataRow dr1 in d1.Tables[0].Rows)
                 {
                     //Add parent node into tree view                
@@ -199,15 +202,15 @@ namespace JaltaTec
         {
             try
             {
-                // Each root node is passed in, so the rights written are those of the second tree
-                // level.
+                // Each root node is passed in, and SaveRecursive walks down from it, so the rights
+                // written are those of every level below the top.
                 foreach (TreeNode nodex in RoleRightsTreeView.Nodes)
                 {
                     SaveRecursive(nodex);
                 }
 
                 // This message is shown only when every update finished without throwing; a
-                // failure skips it and goes to the error log instead.
+                // failure skips it, goes to the error log and is shown to the user instead.
                 MessageBox.Show("Role rights saved successfully.", "Message.");
 
             }
@@ -215,6 +218,7 @@ namespace JaltaTec
             {
                 string funcname = "RoleRightsForm SaveEntity";
                 HelperDBAccess.WriteErrorLog(String.Format("Function : {0} Error : {1} Inner exception : {2} StackTrace : {3} Source : {4}", funcname, ex.Message, ex.InnerException, ex.StackTrace, ex.Source));
+                MessageBox.Show(string.Format("Role rights not saved. {0}", ex.Message), "Message");
             }
         }
 
@@ -246,6 +250,7 @@ namespace JaltaTec
                 isChecked = tn.Checked;
 
                 HelperDBAccess.UpdateRoleRights(RoleIdCurrent, ReportMenuName, isChecked);
+                SaveRecursive(tn);
 
             }
         }

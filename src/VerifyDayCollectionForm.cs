@@ -172,7 +172,7 @@ namespace JaltaTec
             {
                 string ss = "VerifyDayCollectionForm SetGridCollection";
                 HelperDBAccess.WriteErrorLog(string.Format("Function : {0} Error : {1} Inner exception : {2} StackTrace : {3} Source : {4}", ss, ex.Message, ex.InnerException, ex.StackTrace, ex.Source));
-
+                MessageBox.Show(ex.Message, "Message");
             }
 
         }
@@ -263,7 +263,7 @@ namespace JaltaTec
             {
                 string ss = "VerifyDayCollectionForm SetGridCollection";
                 HelperDBAccess.WriteErrorLog(string.Format("Function : {0} Error : {1} Inner exception : {2} StackTrace : {3} Source : {4}", ss, ex.Message, ex.InnerException, ex.StackTrace, ex.Source));
-
+                throw;
             }
             return noSales;
         }
@@ -360,18 +360,14 @@ namespace JaltaTec
                     dayCollection = null;
                     return ValidData;
                 }
-                // Each row is saved as soon as it passes both checks, so rows before a failing one
-                // are already written when the message appears. A save here keeps the row's
-                // previous DayCollectionStatusId, because the chosen status is applied only later
-                // in SaveMetroButton_Click.
-                SaveCollection(dayCollection);
-               
+                // Nothing is saved here: SaveMetroButton_Click saves the rows, with the chosen
+                // status, only once every row has passed both checks.
                 dayCollection = null;
                 
             }
             return ValidData;
         }
-        private void SaveCollection(DayCollection objmain)
+        private bool SaveCollection(DayCollection objmain)
         {
             try
             {
@@ -384,7 +380,7 @@ namespace JaltaTec
                     using (DataBaseEntities db = new DataBaseEntities())
                     {
 
-                        if (objmain == null) return;
+                        if (objmain == null) return true;
                         objmain.StatusId = HelperFunctions.GetStatusId("Active", "Status");
                         objmain.StoreId = Globals.StoreId;
 
@@ -438,12 +434,14 @@ namespace JaltaTec
                         objmain = null;
                     }
                 }
+                return true;
             }
             catch (Exception ex)
             {
                 string ss = "VerifyDayCollectionForm SaveCollection";
                 HelperDBAccess.WriteErrorLog(string.Format("Function : {0} Error : {1} Inner exception : {2} StackTrace : {3} Source : {4}", ss, ex.Message, ex.InnerException, ex.StackTrace, ex.Source));
-
+                MessageBox.Show(string.Format("Day collection not saved. {0}", ex.Message), "Message");
+                return false;
             }
 
         }
@@ -495,6 +493,13 @@ namespace JaltaTec
         private void btnGet_Click(object sender, EventArgs e)
         {
             this.CollectionGroupBox.Visible = false;
+            // A Bank Verified day loaded before made the screen read-only; each Get starts editable
+            // again, and LoadDayCollectionSaved makes it read-only for a Bank Verified day.
+            this.SaveMetroButton.Visible = true;
+            this.EditMetrogrid.ReadOnly = false;
+            this.CounterVerifiedMetroRadioButton.Enabled = true;
+            this.BankVerifiedMetroRadioButton.Enabled = true;
+            this.PendingMetroRadioButton.Enabled = true;
             EditMetrogrid.Rows.Clear();
             SetGridCollection();
         }
@@ -523,7 +528,7 @@ namespace JaltaTec
                 dayCollection.CollectionDate = this.collectiondate;
                 dayCollection.DayCollectionStatusId = CollectionStatusId;
               
-                SaveCollection(dayCollection);
+                if (!SaveCollection(dayCollection)) return;
                 dayCollection = null;
                
             }

@@ -54,6 +54,7 @@ BEGIN
     DECLARE vStoreId BIGINT;
     DECLARE vRoleTabId INT;
     DECLARE vRoleMenuId INT;
+    DECLARE vTabId INT;
 
     SELECT MAX(StatusId) INTO vActive FROM Status WHERE Name = 'Active' AND ModuleFlag = 'Status';
     SELECT MAX(StatusId) INTO vDeActivated FROM Status WHERE Name = 'DeActivated' AND ModuleFlag = 'Status';
@@ -65,9 +66,12 @@ BEGIN
     WHERE r.Name = 'Admin' AND m.Title = pTitle;
 
     IF vAdminMenuId IS NOT NULL THEN
-        SELECT t.Title, t.SortOrder, m.SortOrder, m.StoreId INTO vTab, vTabSort, vSort, vStoreId
-        FROM Menu m INNER JOIN Menu t ON t.MenuId = m.ParentID
-        WHERE m.MenuId = vAdminMenuId;
+        -- the entry's tab is its top-level entry, however deep the entry lies
+        SELECT ParentID, SortOrder, StoreId INTO vTabId, vSort, vStoreId FROM Menu WHERE MenuId = vAdminMenuId;
+        WHILE (SELECT ParentID FROM Menu WHERE MenuId = vTabId) IS NOT NULL DO
+            SELECT ParentID INTO vTabId FROM Menu WHERE MenuId = vTabId;
+        END WHILE;
+        SELECT Title, SortOrder INTO vTab, vTabSort FROM Menu WHERE MenuId = vTabId;
 
         SELECT MIN(MenuId) INTO vRoleTabId FROM Menu
         WHERE RoleId = pRoleId AND ParentID IS NULL AND Title = vTab;

@@ -330,6 +330,24 @@ namespace JaltaTec.Tests
                 Assert.Equal(2, lines.Count);
                 Assert.Equal(7.5m, lines[0].DiscountPercent);
             }
+
+            // saved lines taken off stay off; New after a discount left with no lines takes lines again
+            Click(again, "btnEdit");
+            ClickCell(lines2, 0, "Remove");
+            ClickCell(lines2, 0, "Remove");
+            Assert.Equal(new[] { "Discount Saved successfully. Stock Updated." }, Ui.Messages(() => Click(again, "btnSave"), "Yes"));
+            var third = new DiscountAndOffersForm();
+            Ui.Show(third);
+            Ui.InDialog<DiscountSearchForm>(() => Click(third, "SearchMetroButton"), dialog => Choose(dialog, code + " YEAR END"));
+            var lines3 = Ui.Field<MetroGrid>(third, "EditmetroGrid");
+            Assert.Equal(0, lines3.Rows.Count);
+            Click(third, "btnNew");
+            Type(third, "DiscountNameMetroTextBox", code + " CLEARANCE");
+            EditCell(lines3, 0, "Code", tea.Code);
+            // a percent beyond the 18 digits the database keeps: the discount is not saved and stays open for editing
+            EditCell(lines3, 0, "DiscountPercent", "1000000000000000000000");
+            Assert.StartsWith("Discount not saved.", Ui.Messages(() => Click(third, "btnSave"), "Yes").Single());
+            Assert.True(Ui.Field<Button>(third, "btnSave").Enabled);
         }
 
         /// <summary>Signs in as a person does and gives back the ribbon's tabs with their panels.</summary>
@@ -394,6 +412,32 @@ namespace JaltaTec.Tests
             Entry(tree, "MASTERS", "PRODUCT").Checked = false;
             Assert.Equal(new[] { "Role rights saved successfully." }, Ui.Messages(() => Click(form, "btnSave"), "Yes"));
             Assert.Equal(new[] { "PURCHASE: GOODS RECEIPT" }, RibbonAfterSignIn(name));
+
+            // an entry a level further down (under the Admin role's PURCHASE ORDER) is saved too, on its tab
+            using (var db = new DataBaseEntities())
+            {
+                db.Database.ExecuteSqlCommand("Insert into Menu (ParentID, Title, RoleId, StatusId, StoreId, SortOrder) Values (15, @p0, 2, 1, 1, 1)", name);
+            }
+            try
+            {
+                role.SelectedIndex = role.SelectedIndex == 0 ? 1 : 0;
+                role.SelectedValue = roleId;
+                Application.DoEvents();
+                Entry(tree, "PURCHASE", "PURCHASE ORDER").Nodes.Cast<TreeNode>().Single(n => n.Text == name).Checked = true;
+                Assert.Equal(new[] { "Role rights saved successfully." }, Ui.Messages(() => Click(form, "btnSave"), "Yes"));
+                role.SelectedIndex = role.SelectedIndex == 0 ? 1 : 0;
+                role.SelectedValue = roleId;
+                Application.DoEvents();
+                Assert.True(Entry(tree, "PURCHASE", "PURCHASE ORDER").Nodes.Cast<TreeNode>().Single(n => n.Text == name).Checked);
+                Assert.False(Entry(tree, "PURCHASE", "PURCHASE ORDER").Checked);
+            }
+            finally
+            {
+                using (var db = new DataBaseEntities())
+                {
+                    db.Database.ExecuteSqlCommand("Delete From Menu Where ParentID = 15 And Title = @p0", name);
+                }
+            }
         }
 
         static void FillNewProduct(ProductForm form, string code, string name)

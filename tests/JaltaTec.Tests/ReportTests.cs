@@ -558,6 +558,7 @@ namespace JaltaTec.Tests
             var none = new (Product, decimal, decimal, decimal?)[0];
             NewSale(day.AddHours(9), 1, none, ("CASH", 1000m), ("CARD", 500m));
             NewSale(day.AddHours(10), 1, none, ("CASH", 1000m));
+            NewSale(day.AddDays(1).AddHours(9), 1, none, ("CASH", 100m));
             // 500 paid out of the counter, 200 paid into it: 300 of expense.
             NewPayment(day.AddHours(12), 500, "COUNTER 1", "PLUMBER" + tag, null, null);
             NewPayment(day.AddHours(13), 200, "OWNER" + tag, "COUNTER 1", null, null);
@@ -573,6 +574,13 @@ namespace JaltaTec.Tests
             Assert.Equal(500m, rows.Single(r => r.Name == "CARD").NetAmount);
 
             Ui.Field<MetroRadioButton>(form, "CounterVerifiedMetroRadioButton").Checked = true;
+            // refused on the card's row (a bank without Bank Verified): nothing of the day is written
+            var first = Ui.Field<MetroGrid>(form, "EditMetrogrid");
+            var account = first.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["nameDataGridViewTextBoxColumn"].Value.ToString() == "CARD").Cells["accountIdDataGridViewTextBoxColumn"];
+            Edit(first, account, box => ((ComboBox)box).SelectedIndex = ((ComboBox)box).FindStringExact(bank.Name));
+            Assert.Equal(new[] { "Status should be Bank Verified when the account is selected." }, Ui.Messages(() => Ui.Field<MetroButton>(form, "SaveMetroButton").PerformClick()));
+            Assert.Empty(SavedStatuses());
+            Edit(first, account, box => ((ComboBox)box).SelectedIndex = ((ComboBox)box).FindStringExact("None"));
             Assert.Equal(new[] { "Day collection Saved successfully." }, Ui.Messages(() => Ui.Field<MetroButton>(form, "SaveMetroButton").PerformClick()));
             Assert.Equal(new[] { "COUNTER VERIFIED", "COUNTER VERIFIED" }, SavedStatuses());
 
@@ -589,9 +597,12 @@ namespace JaltaTec.Tests
             foreach (DataGridViewRow row in grid.Rows)
             {
                 Edit(grid, row.Cells["accountIdDataGridViewTextBoxColumn"], box => ((ComboBox)box).SelectedIndex = ((ComboBox)box).FindStringExact(bank.Name));
-                if (row.Cells["nameDataGridViewTextBoxColumn"].Value.ToString() == "CASH")
-                    Edit(grid, row.Cells["depositedAmountDataGridViewTextBoxColumn"], box => box.Text = "1650");
             }
+            // An amount beyond the 18 digits the database keeps is not saved, and said so.
+            var cashDeposit = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["nameDataGridViewTextBoxColumn"].Value.ToString() == "CASH").Cells["depositedAmountDataGridViewTextBoxColumn"];
+            Edit(grid, cashDeposit, box => box.Text = "1000000000000000000000");
+            Assert.StartsWith("Day collection not saved.", Ui.Messages(() => Ui.Field<MetroButton>(again, "SaveMetroButton").PerformClick()).Single());
+            Edit(grid, cashDeposit, box => box.Text = "1650");
             Assert.Equal(new[] { "Day collection Saved successfully." }, Ui.Messages(() => Ui.Field<MetroButton>(again, "SaveMetroButton").PerformClick()));
             Assert.Equal(new[] { "BANK VERIFIED", "BANK VERIFIED" }, SavedStatuses());
             using (var db = new DataBaseEntities())
@@ -604,6 +615,16 @@ namespace JaltaTec.Tests
                 Assert.Equal(new[] { 500m, 1650m }, entries.Select(l => l.Amount.Value).OrderBy(a => a));
                 Assert.All(entries, l => Assert.Equal(("Credit", (long?)bank.AccountId), (l.TracsactionType, l.AccountId)));
             }
+
+            // The bank verified day is shown read-only; the next day, not yet saved, is open for editing again.
+            var get = Ui.Field<MetroButton>(again, "btnGet");
+            get.PerformClick();
+            Assert.False(Ui.Field<MetroButton>(again, "SaveMetroButton").Visible);
+            Ui.Field<MetroDateTime>(again, "CollectionDateMetroDateTime").Value = day.AddDays(1);
+            get.PerformClick();
+            Assert.True(Ui.Field<MetroButton>(again, "SaveMetroButton").Visible);
+            Assert.True(Ui.Field<MetroRadioButton>(again, "PendingMetroRadioButton").Enabled);
+            Assert.False(grid.ReadOnly);
         }
 
         static void Edit(DataGridView grid, DataGridViewCell cell, Action<Control> type)

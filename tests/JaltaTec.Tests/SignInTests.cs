@@ -63,6 +63,22 @@ namespace JaltaTec.Tests
         }
 
         [Fact]
+        public void SignInThatFailsSaysSo()
+        {
+            // two employees given the same user name and password: the sign-in can't tell which one it is
+            string name = Ui.Unique("TWIN");
+            using (var db = new DataBaseEntities())
+            {
+                db.Employees.Add(new Employee { Name = name, UserName = name, Password = name, StoreId = 1, StatusId = 1 });
+                db.Employees.Add(new Employee { Name = name, UserName = name, Password = name, StoreId = 1, StatusId = 1 });
+                db.SaveChanges();
+            }
+            var login = SignIn(name, name);
+            Assert.StartsWith("Login failed.", Ui.Messages(() => Ui.Field<MetroButton>(login, "LoginMetroButton").PerformClick()).Single());
+            Assert.Null(Ui.Open<JaltaTecMDI>());
+        }
+
+        [Fact]
         public void SalesPersonGoesStraightToSales()
         {
             var login = SignIn("sales", "sales");
