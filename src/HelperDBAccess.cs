@@ -193,16 +193,24 @@ namespace JaltaTec
 
             string connectionString = ConfigurationManager.ConnectionStrings["CashierPointDB"].ConnectionString;
             string SQLQuery = "Insert into ErrorLog(ErrorDescription,CreatedDateTime,LoginUser) Values (@ErrorDescription,GetDate(),@LoginUser)";
-            using (SqlConnection sqlConnection = new SqlConnection(connectionString))
+            // The log is kept in the database: when that is out of reach the entry is given up, so that the
+            // caller's catch goes on to tell the user instead of ending the program.
+            try
             {
-                sqlConnection.Open();
-                using (SqlCommand sqlCommand = new SqlCommand(SQLQuery, sqlConnection))
+                using (SqlConnection sqlConnection = new SqlConnection(connectionString))
                 {
-                    sqlCommand.Parameters.Add(new SqlParameter("@ErrorDescription", SqlDbType.NVarChar)).Value = string.Format("Error : {0} ", errormessage.Replace("'", ""));
-                    sqlCommand.Parameters.Add(new SqlParameter("@LoginUser", SqlDbType.NVarChar)).Value = string.Format("{0}", Globals.UserName);
-                    sqlCommand.ExecuteNonQuery();
+                    sqlConnection.Open();
+                    using (SqlCommand sqlCommand = new SqlCommand(SQLQuery, sqlConnection))
+                    {
+                        sqlCommand.Parameters.Add(new SqlParameter("@ErrorDescription", SqlDbType.NVarChar)).Value = string.Format("Error : {0} ", errormessage.Replace("'", ""));
+                        sqlCommand.Parameters.Add(new SqlParameter("@LoginUser", SqlDbType.NVarChar)).Value = string.Format("{0}", Globals.UserName);
+                        sqlCommand.ExecuteNonQuery();
+                    }
+                    sqlConnection.Close();
                 }
-                sqlConnection.Close();
+            }
+            catch (SqlException)
+            {
             }
 
         }

@@ -65,12 +65,10 @@ namespace JaltaTec
             }
             catch (Exception ex)
             {
-                // Told before the log is written: the log is kept in the database, which may be the
-                // part that failed.
-                MessageBox.Show(string.Format("Login failed. {0}", ex.Message), "Message");
                 string functionName = " LoginMetroButton_Click ";
                 HelperDBAccess.WriteErrorLog(string.Format("Function : {0} Error : {1} Inner exception : {2} StackTrace : {3} Source : {4}",
                     functionName, ex.Message, ex.InnerException, ex.StackTrace, ex.Source));
+                MessageBox.Show(string.Format("Login failed. {0}", ex.Message), "Message");
             }
 
         }
