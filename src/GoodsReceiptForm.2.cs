@@ -150,10 +150,7 @@ namespace JaltaTec
 
                         dbcontext.Entry(ObjGoodsReceiptMain).State = System.Data.Entity.EntityState.Modified;
 
-                        // Stored lines removed from the grid are deleted with the header, so they
-                        // are no longer part of the receipt or its stock update.
-                        List<long> keptIds = dataTransactionBindingSource.List.Cast<GoodsReceiptTransaction>().Select(t => t.GoodsReceiptTransactionId).ToList();
-                        dbcontext.GoodsReceiptTransactions.RemoveRange(dbcontext.GoodsReceiptTransactions.Where(t => t.GoodsReceiptMainId == ObjGoodsReceiptMain.GoodsReceiptMainId && !keptIds.Contains(t.GoodsReceiptTransactionId)));
+                        RemoveLinesTakenOut(dbcontext, ObjGoodsReceiptMain.GoodsReceiptMainId);
                     }
                     else
                     {
@@ -205,6 +202,16 @@ namespace JaltaTec
             }
 
         }
+
+         /// <summary>
+         /// Deletes, with the header's save, the receipt's stored lines that were taken off the grid, so they are
+         /// no longer part of the receipt or its stock update.
+         /// </summary>
+         private void RemoveLinesTakenOut(DataBaseEntities dbcontext, long goodsReceiptMainId)
+         {
+             List<long> keptIds = dataTransactionBindingSource.List.Cast<GoodsReceiptTransaction>().Select(t => t.GoodsReceiptTransactionId).ToList();
+             dbcontext.GoodsReceiptTransactions.RemoveRange(dbcontext.GoodsReceiptTransactions.Where(t => t.GoodsReceiptMainId == goodsReceiptMainId && !keptIds.Contains(t.GoodsReceiptTransactionId)));
+         }
 
          private void SaveTransaction(GoodsReceiptTransaction objTransaction)
          {

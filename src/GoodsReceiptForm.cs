@@ -653,10 +653,7 @@ namespace JaltaTec
                         // SaveChanges write every column of the header.
                         dbe.Entry(recordmain).State = EntityState.Modified;
 
-                        // Stored lines removed from the grid are deleted with the header, so they
-                        // are no longer part of the receipt or its stock update.
-                        List<long> keptIds = dataTransactionBindingSource.List.Cast<GoodsReceiptTransaction>().Select(t => t.GoodsReceiptTransactionId).ToList();
-                        dbe.GoodsReceiptTransactions.RemoveRange(dbe.GoodsReceiptTransactions.Where(t => t.GoodsReceiptMainId == recordmain.GoodsReceiptMainId && !keptIds.Contains(t.GoodsReceiptTransactionId)));
+                        RemoveLinesTakenOut(dbe, recordmain.GoodsReceiptMainId);
                     }
                     else
                     {

@@ -161,7 +161,6 @@ namespace JaltaTec
             this.FoodAndBeveragesMetroRadioButton.Size = new System.Drawing.Size(142, 15);
             this.FoodAndBeveragesMetroRadioButton.TabIndex = 7;
             this.FoodAndBeveragesMetroRadioButton.TabStop = true;
-            this.FoodAndBeveragesMetroRadioButton.Text = "Food and Beverages";
             this.FoodAndBeveragesMetroRadioButton.UseSelectable = true;
             // 
             // RetailProductsMetroRadioButton
